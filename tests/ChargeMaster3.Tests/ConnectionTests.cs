@@ -52,8 +52,8 @@ namespace ChargeMaster3.Tests
             this.window = Connect(File.ReadAllText(Device.Fixture("d200.txt")));
             Assert.Equal("D200:Connected", Status(this.window));
             Assert.Equal("1.05", this.window.sysForm.label_charge_ver.Text);
-            Assert.True(this.window.sysForm.radioButton2.Visible);
-            Assert.False(this.window.sysForm.radioButton3.Visible);
+            Assert.NotNull(this.window.chgForm.tabPageB.Parent);
+            Assert.Null(this.window.chgForm.tabPageC.Parent);
             Assert.Equal(240, ChargeData.Sys_CutTime[0]);
         }
 

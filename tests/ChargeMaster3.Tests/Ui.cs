@@ -119,7 +119,7 @@ namespace ChargeMaster3.Tests
 
         public static string Fixture(string name)
         {
-            return Path.Combine(Path.GetDirectoryName(typeof(Device).Assembly.Location), name);
+            return Path.Combine(Path.GetDirectoryName(new Uri(typeof(Device).Assembly.CodeBase).LocalPath), name);
         }
 
         public static void Unplug()
