@@ -1388,11 +1388,12 @@ namespace ChargeMaster3
                 list_all_chart_series_info.Insert(select_chart, new List<List<double[]>>(list_chart_series_info));
                 list_all_chart_battset_info.Insert(select_chart, new List<string[]>(list_chart_battset_info));
             }
-            else
+            else if (!list_isOver[select_chart])
             {
 
                 // For a first save, the chart's runs and settings are inserted at select_chart,
-                // keeping the outer lists indexed like the tabs.
+                // keeping the outer lists indexed like the tabs. A tab already saved or opened has
+                // its entries there, and Save As writes them again.
                 if (list_chart_series_info.Count > 0)
                 {
                     list_all_chart_series_info.Insert(select_chart, new List<List<double[]>>(list_chart_series_info));
@@ -1694,6 +1695,9 @@ namespace ChargeMaster3
             * 得到根节点DocumentElement下的所有子节点
             * **************************************/
             XmlNodeList nodeList = xmlDoc.DocumentElement.ChildNodes;
+            // The settings list starts empty and keeps the file's settings afterwards, as it keeps
+            // a saved tab's, which an Append Test and its save build on.
+            list_chart_battset_info.Clear();
             /* ***************************************
             * 每个子节点添加一条曲线，并赋值属性
             * **************************************/
@@ -1705,6 +1709,14 @@ namespace ChargeMaster3
                 {
                     return;
                 }
+                // Per-series reset, so each series, the first one too, starts from an empty point
+                // list, integrates Wh from zero and plots its zero point, as a live run does.
+                list_point_info.Clear();
+                ChargeData.wh[0] = 0;
+                ChargeData.wh[1] = 0;
+                ChargeData.last_time[0] = 0;
+                ChargeData.last_time[1] = 0;
+                flag = true;
                 list_chart[select_chart].Series.Add(nodeList[i].Name);
                 list_chart[select_chart].Series[list_chart[select_chart].Series.Count - 1].ChartType = SeriesChartType.Line;
                 list_chart[select_chart].Series[list_chart[select_chart].Series.Count - 1].Color = list_color[list_chart[select_chart].Series.Count - 1];
@@ -1796,14 +1808,7 @@ namespace ChargeMaster3
                         }
                     }
                 }
-                // Per-series reset of the accumulators, so the next series integrates Wh from zero
-                // instead of continuing the previous one.
                 list_chart_series_info.Add(new List<double[]>(list_point_info));
-                list_point_info.Clear();
-                ChargeData.wh[0] = 0;
-                ChargeData.wh[1] = 0;
-                ChargeData.last_time[0] = 0;
-                ChargeData.last_time[1] = 0;
             }
             /* ***************************************
             * 将当前chart的数据加入总列表，并清空当前列表
@@ -1811,7 +1816,6 @@ namespace ChargeMaster3
             list_all_chart_series_info.Add(new List<List<double[]>>(list_chart_series_info));
             list_chart_series_info.Clear();
             list_all_chart_battset_info.Add(new List<string[]>(list_chart_battset_info));
-            list_chart_battset_info.Clear();
             list_isOver[select_chart] = true;
             //修正X轴大小
             int maxx1 = 0;
@@ -1894,6 +1898,7 @@ namespace ChargeMaster3
                     MessageBox.Show(Language_String.batt_message_delete_failed);
                 }
                 list_xml_path.RemoveAt(tabControl1.SelectedIndex);
+                ClearList();
                 CloseTabpage();
                 MessageBox.Show(Language_String.batt_message_delete_succes);
                 if (tabControl1.TabCount <= 0)
@@ -1906,6 +1911,7 @@ namespace ChargeMaster3
             {
                 WriteLog("Delete File:" + tabControl1.SelectedTab.Text);
                 list_xml_path.RemoveAt(tabControl1.SelectedIndex);
+                ClearList();
                 list_chart[select_chart].Series.Clear();
                 CloseTabpage();
             }

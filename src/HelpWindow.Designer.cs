@@ -15,6 +15,17 @@ namespace ChargeMaster3
 
         private void InitializeComponent()
         {
+            this.SuspendLayout();
+            // 
+            // HelpWindow
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.Gainsboro;
+            this.ClientSize = new System.Drawing.Size(950, 650);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Name = "HelpWindow";
+            this.ResumeLayout(false);
         }
     }
 }

@@ -661,6 +661,14 @@ namespace ChargeMaster3
                 case 85:
                     break;
                 case 96:
+                    this.outPacket[num++] = (byte)(Firmware_Info.send_add / 65536);
+                    this.outPacket[num++] = (byte)(Firmware_Info.send_add / 256 % 256);
+                    this.outPacket[num++] = (byte)(Firmware_Info.send_add % 256);
+                    this.outPacket[num++] = (byte)Firmware_Info.send_length;
+                    Array.Copy(Firmware_Info.BinBuffer, Firmware_Info.send_add, this.outPacket, num, Firmware_Info.send_length);
+                    num += Firmware_Info.send_length;
+                    this.outPacket[num++] = (byte)(Firmware_Info.FW_checksum / 256 % 256);
+                    this.outPacket[num++] = (byte)(Firmware_Info.FW_checksum % 256);
                     break;
                 default:
                     break;
@@ -2130,7 +2138,7 @@ namespace ChargeMaster3
             }
             WebClientPro webClientPro = new WebClientPro(30000);
             webClientPro.Timeout = 3000;
-            string text = "http://upgrade.vendor.example/?SN=" + Machine_info.machine_id + "&test=" + Settings.Default.UpdateTest;
+            string text = Settings.Default.UpgradeAddress + "?SN=" + Machine_info.machine_id + "&test=" + Settings.Default.UpdateTest;
             Uri address = new Uri(text);
             string text2;
             try

@@ -36,5 +36,17 @@ namespace ChargeMaster3.Properties {
                 this["UpdateTest"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://upgrade.vendor.example/")]
+        public string UpgradeAddress {
+            get {
+                return ((string)(this["UpgradeAddress"]));
+            }
+            set {
+                this["UpgradeAddress"] = value;
+            }
+        }
     }
 }

@@ -14,13 +14,15 @@ namespace ChargeMaster3.Tests
             return Ui.Get<Label>(window, "label_usbstate").Text;
         }
 
-        public static MainWindow Connect(string script)
+        public static MainWindow Connect(string script, string upgradeAddress = "http://127.0.0.1:9/")
         {
             Ui.CloseDialogs();
+            ChargeData.is_HomePage = false;
+            Ui.Settings["UpgradeAddress"] = upgradeAddress;
             Device.Plug(script);
             MainWindow window = new MainWindow();
             window.Show();
-            Ui.Pump(() => Status(window).EndsWith(Language_String.connected) && ChargeData.is_HomePage);
+            Ui.Pump(() => Status(window).EndsWith(Language_String.connected) && ChargeData.is_HomePage && ChargeData.sendCmdStatus == 2);
             return window;
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -25,6 +26,12 @@ namespace ChargeMaster3.Tests
         public static Action<Form> DialogHandler;
 
         private static System.Windows.Forms.Timer dialogTimer;
+
+        /// <summary>The program's user settings (Properties.Settings.Default).</summary>
+        public static ApplicationSettingsBase Settings
+        {
+            get { return Get<ApplicationSettingsBase>(typeof(MainWindow).Assembly.GetType("ChargeMaster3.Properties.Settings"), "Default"); }
+        }
 
         public static bool Pump(Func<bool> until, int milliseconds = 8000)
         {
