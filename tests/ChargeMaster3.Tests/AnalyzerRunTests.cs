@@ -89,13 +89,7 @@ namespace ChargeMaster3.Tests
         public void Dispose()
         {
             ChargeData.bcharge[0] = false;
-            Device.Unplug();
-            if (this.window != null)
-            {
-                Ui.Pump(() => !ChargeData.DeviceFounded, 2000);
-                this.window.Close();
-                this.window.Dispose();
-            }
+            ConnectionTests.Disconnect(this.window);
         }
 
         [Fact]

@@ -25,14 +25,6 @@ namespace ChargeMaster3.Tests
             Assert.True(Ui.Pump(() => ChargeData.sendCmdStatus == 2 && this.Charge.button_1Start.Enabled));
         }
 
-        /// <summary>Pumps until the command goes out and returns a copy of its packet.</summary>
-        private byte[] Sent(byte cmd)
-        {
-            byte[] packet = null;
-            Ui.Pump(() => (packet = (this.window.outPacket[3] == cmd) ? (byte[])this.window.outPacket.Clone() : null) != null);
-            return packet;
-        }
-
         private static void Answer(Action<Form> set, string button)
         {
             Ui.DialogHandler = form =>
@@ -44,13 +36,7 @@ namespace ChargeMaster3.Tests
 
         public void Dispose()
         {
-            Device.Unplug();
-            if (this.window != null)
-            {
-                Ui.Pump(() => !ChargeData.DeviceFounded, 2000);
-                this.window.Close();
-                this.window.Dispose();
-            }
+            ConnectionTests.Disconnect(this.window);
             Ui.DialogHandler = null;
             Array.Clear(ChargeData.bcharge, 0, 4);
             ChargeData.StartCharge = false;
@@ -75,7 +61,7 @@ namespace ChargeMaster3.Tests
             Assert.Equal("NiMH 8S\nCycle_D_C\nC: 2.0A\nD: 1.0A", this.Charge.button1.Text);
 
             this.Charge.button_1Start.PerformClick();
-            byte[] start = this.Sent(5);
+            byte[] start = ConnectionTests.Sent(this.window, 5);
             // type, cells, mode NIMH_TYPE_MATCH[3], 2.0 A and 1.0 A in 0.1 A, cycle count
             Assert.Equal(new byte[] { 1, 4, 8, 4, 20, 10 }, start.Skip(4).Take(6).ToArray());
             Assert.Equal(3, start[15]);
@@ -84,7 +70,7 @@ namespace ChargeMaster3.Tests
             Assert.False(this.Charge.button1.Enabled);
 
             this.Charge.button_1Start.PerformClick();
-            Assert.Equal(1, this.Sent(254)[4]);
+            Assert.Equal(1, ConnectionTests.Sent(this.window, 254)[4]);
             Assert.Equal(Language_String.chg_start_str, this.Charge.button_1Start.Text);
         }
 

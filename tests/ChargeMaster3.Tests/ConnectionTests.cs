@@ -26,15 +26,29 @@ namespace ChargeMaster3.Tests
             return window;
         }
 
-        public void Dispose()
+        /// <summary>Pumps until the command goes out and returns a copy of its packet.</summary>
+        public static byte[] Sent(MainWindow window, byte cmd)
+        {
+            byte[] packet = null;
+            Ui.Pump(() => (packet = (window.outPacket[3] == cmd) ? (byte[])window.outPacket.Clone() : null) != null);
+            return packet;
+        }
+
+        /// <summary>Unplugs the charger and closes the window.</summary>
+        public static void Disconnect(MainWindow window)
         {
             Device.Unplug();
-            if (this.window != null)
+            if (window != null)
             {
                 Ui.Pump(() => !ChargeData.DeviceFounded, 2000);
-                this.window.Close();
-                this.window.Dispose();
+                window.Close();
+                window.Dispose();
             }
+        }
+
+        public void Dispose()
+        {
+            ConnectionTests.Disconnect(this.window);
         }
 
         [Fact]

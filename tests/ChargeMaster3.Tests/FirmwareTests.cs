@@ -29,12 +29,9 @@ namespace ChargeMaster3.Tests
 
         public void Dispose()
         {
-            Device.Unplug();
             if (this.window != null)
             {
-                Ui.Pump(() => !ChargeData.DeviceFounded, 2000);
-                this.window.Close();
-                this.window.Dispose();
+                ConnectionTests.Disconnect(this.window);
                 File.Delete(ChargeData.hexPath);
             }
             if (this.server != null)

@@ -49,23 +49,9 @@ namespace ChargeMaster3.Tests
             };
         }
 
-        /// <summary>Pumps until the command goes out and returns a copy of its packet.</summary>
-        private byte[] Sent(byte cmd)
-        {
-            byte[] packet = null;
-            Ui.Pump(() => (packet = (this.window.outPacket[3] == cmd) ? (byte[])this.window.outPacket.Clone() : null) != null);
-            return packet;
-        }
-
         public void Dispose()
         {
-            Device.Unplug();
-            if (this.window != null)
-            {
-                Ui.Pump(() => !ChargeData.DeviceFounded, 2000);
-                this.window.Close();
-                this.window.Dispose();
-            }
+            ConnectionTests.Disconnect(this.window);
             ChargeData.bcharge = new bool[4];
             ChargeData.StartCharge = false;
             ChargeData.WriteSetingValue = false;
@@ -94,7 +80,7 @@ namespace ChargeMaster3.Tests
             Assert.True(Ui.Pump(() => !this.window.waitAck));
             this.SysForm.button_1SendTodevice.PerformClick();
 
-            byte[] packet = this.Sent(17);
+            byte[] packet = ConnectionTests.Sent(this.window, 17);
             // port B; key buzzer, system buzzer, capacity limit, time limit; 10000 mAh; 200 min;
             // 50 degrees; 30 min; 15000 mV
             Assert.Equal(new byte[] { 2, 1, 0, 1, 1, 0x27, 0x10, 0, 200, 50, 30, 0x3a, 0x98 }, packet.Skip(4).Take(13).ToArray());
@@ -118,7 +104,7 @@ namespace ChargeMaster3.Tests
             Ui.Call(this.window, "label_ChargeMain_MouseDown", null, null);
             Assert.True(Ui.Pump(() => this.window.chgForm.button_1Start.Enabled));
             this.window.chgForm.button_1Start.PerformClick();
-            byte[] packet = this.Sent(5);
+            byte[] packet = ConnectionTests.Sent(this.window, 5);
             // discharge end 3250 mV, charge end 4210 mV
             Assert.Equal(new byte[] { 0x0c, 0xb2, 0x10, 0x72 }, packet.Skip(10).Take(4).ToArray());
         }
