@@ -15,7 +15,6 @@ namespace ChargeMaster3.Tests
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "firmware-" + Guid.NewGuid().ToString("N"));
         private readonly string temp = Environment.GetEnvironmentVariable("TEMP");
-        private readonly string address;
         private FirmwareServer server;
         private MainWindow window;
 
@@ -24,7 +23,6 @@ namespace ChargeMaster3.Tests
             Directory.CreateDirectory(this.folder);
             // The downloaded firmware goes to TEMP + "\WELMERA_Firmware".
             Environment.SetEnvironmentVariable("TEMP", this.folder);
-            this.address = (string)Ui.Settings["UpgradeAddress"];
         }
 
         public void Dispose()
@@ -38,7 +36,6 @@ namespace ChargeMaster3.Tests
             {
                 this.server.Dispose();
             }
-            Ui.Settings["UpgradeAddress"] = this.address;
             Environment.SetEnvironmentVariable("TEMP", this.temp);
             Directory.Delete(this.folder, true);
         }
