@@ -3,9 +3,11 @@
 // 0 and product 1 is present. Each script line "CMD: hex bytes" is one 65-byte report the device
 // sends back when it receives command CMD (byte 3 of the sent packet); missing bytes are 0 and
 // '#' starts a comment. The replies to one command are used in file order, the last one
-// repeating; a command with no line is answered with the packet that was sent. Replies arrive on
-// a background thread. Deleting the file unplugs the device: the next send raises
-// OnSpecifiedDeviceRemoved.
+// repeating; a command with no line is answered with the packet that was sent. Byte 4 of every
+// reply is byte 4 of the packet received (its port), so scripts need not give it. The system
+// settings that command 17 sends for a port are kept and answered in that port's later replies
+// to 90; before any 17 those replies are the script's. Replies arrive on a background thread.
+// Deleting the file unplugs the device: the next send raises OnSpecifiedDeviceRemoved.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -117,6 +119,10 @@ namespace UsbLibrary
         private readonly Dictionary<int, int> replyIndex = new Dictionary<int, int>();
         private readonly BlockingCollection<byte[]> replies = new BlockingCollection<byte[]>();
 
+        // Pairs of (byte of a 90 reply, byte of the 17 packet that carries the same setting).
+        private static readonly int[,] SystemFields = { { 5, 14 }, { 6, 8 }, { 7, 11 }, { 8, 12 }, { 9, 7 }, { 10, 9 }, { 11, 10 }, { 12, 5 }, { 13, 6 }, { 14, 15 }, { 15, 16 }, { 18, 13 } };
+        private readonly Dictionary<byte, byte[]> keptSettings = new Dictionary<byte, byte[]>();
+
         internal SpecifiedDevice(UsbHidPort port, string scriptPath)
         {
             this.port = port;
@@ -146,6 +152,19 @@ namespace UsbLibrary
                 this.replyIndex.TryGetValue(command, out index);
                 scripted[Math.Min(index, scripted.Count - 1)].CopyTo(reply, 0);
                 this.replyIndex[command] = index + 1;
+                reply[4] = data[4];
+            }
+            byte[] kept;
+            if (command == 17)
+            {
+                this.keptSettings[data[4]] = (byte[])data.Clone();
+            }
+            else if (command == 90 && this.keptSettings.TryGetValue(data[4], out kept))
+            {
+                for (int i = 0; i < SystemFields.GetLength(0); i++)
+                {
+                    reply[SystemFields[i, 0]] = kept[SystemFields[i, 1]];
+                }
             }
             this.port.RaiseDataSend();
             this.replies.Add(reply);

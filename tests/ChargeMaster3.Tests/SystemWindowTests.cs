@@ -8,14 +8,9 @@ namespace ChargeMaster3.Tests
 {
     public class SystemWindowTests : IDisposable
     {
-        // The D200 script with other system data: port A first, then port B (repeating).
-        // A: rest 20 min, time limit on 300 min, capacity limit off 8000 mAh, key buzzer off,
-        //    system buzzer on, DC cut-off 12000 mV.
-        // B: rest 30 min, time limit off 180 min, capacity limit on 10000 mAh, key buzzer on,
-        //    system buzzer off, DC cut-off 15000 mV.
-        private const string SystemData =
-            "90: 00 0f 13 5a 01 14 01 01 2c 00 1f 40 00 01 2e e0 00 00 32\n" +
-            "90: 00 0f 13 5a 02 1e 00 00 b4 01 27 10 01 00 3a 98 00 00 32\n";
+        // The D200 script with other system data for every port: rest 20 min, time limit on
+        // 300 min, capacity limit off 8000 mAh, key buzzer off, system buzzer on, DC cut-off 12000 mV.
+        private const string SystemData = "90: 00 0f 13 5a 01 14 01 01 2c 00 1f 40 00 01 2e e0 00 00 32\n";
 
         private MainWindow window;
 
@@ -24,12 +19,12 @@ namespace ChargeMaster3.Tests
             get { return this.window.sysForm; }
         }
 
-        /// <summary>Connects the charger, waits for both ports' system data and opens System.</summary>
+        /// <summary>Connects the charger, waits for port B's system data and opens System.</summary>
         private void Open()
         {
             string d200 = string.Join("\n", File.ReadAllLines(Device.Fixture("d200.txt")).Where(line => !line.StartsWith("90:")));
             this.window = ConnectionTests.Connect(d200 + "\n" + SystemData);
-            Assert.True(Ui.Pump(() => ChargeData.Sys_CutTime[1] == 180));
+            Assert.True(Ui.Pump(() => ChargeData.Sys_CutTime[1] == 300));
             Ui.Call(this.window, "label_SystemMain_MouseDown", null, null);
         }
 
@@ -66,7 +61,7 @@ namespace ChargeMaster3.Tests
 
             this.SysForm.radioButton2.Checked = true;
             Assert.Equal(1, this.SysForm.radio_selection);
-            Assert.Equal(new object[] { false, 180m, true, 10000m, 30m, 15m, true, false }, this.Shown());
+            Assert.Equal(new object[] { true, 300m, false, 8000m, 20m, 12m, false, true }, this.Shown());
         }
 
         [Fact]
@@ -81,10 +76,18 @@ namespace ChargeMaster3.Tests
             this.SysForm.button_1SendTodevice.PerformClick();
 
             byte[] packet = ConnectionTests.Sent(this.window, 17);
-            // port B; key buzzer, system buzzer, capacity limit, time limit; 10000 mAh; 200 min;
-            // 50 degrees; 30 min; 15000 mV
-            Assert.Equal(new byte[] { 2, 1, 0, 1, 1, 0x27, 0x10, 0, 200, 50, 30, 0x3a, 0x98 }, packet.Skip(4).Take(13).ToArray());
+            // port B; key buzzer, system buzzer, capacity limit, time limit; 8000 mAh; 200 min;
+            // 50 degrees; 20 min; 12000 mV
+            Assert.Equal(new byte[] { 2, 0, 1, 0, 1, 0x1f, 0x40, 0, 200, 50, 20, 0x2e, 0xe0 }, packet.Skip(4).Take(13).ToArray());
             Assert.True(Ui.Pump(() => Ui.Messages.Contains(Language_String.sys_message_send_system_str)));
+
+            // Port B's time limit comes back from the device; port A keeps its own.
+            ChargeData.Sys_CutTime[1] = 0;
+            Assert.True(Ui.Pump(() => ChargeData.Sys_CutTime[1] == 200));
+            this.SysForm.radioButton1.Checked = true;
+            Assert.Equal(300m, this.Numeric("numeric_cuttime").Value);
+            this.SysForm.radioButton2.Checked = true;
+            Assert.Equal(200m, this.Numeric("numeric_cuttime").Value);
         }
 
         [Fact]
