@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Xml;
 using Microsoft.VisualBasic;
@@ -425,10 +426,16 @@ namespace ChargeMaster3
                 SleepControl(false);
                 label_.Text = Language_String.batt_Complete_str[0];
 
-                // A stop with no recorded samples adds nothing. Otherwise a copy is kept, since
-                // list_point_info is cleared at the next start.
+                // A stop with no recorded samples adds nothing: an appended run's empty series and
+                // its settings are dropped, and an empty first series is reused by the next test.
+                // Otherwise a copy is kept, since list_point_info is cleared at the next start.
                 if (list_point_info.Count == 0)
                 {
+                    if (list_chart[work_chart].Series.Count > 1)
+                    {
+                        list_chart[work_chart].Series.RemoveAt(list_chart[work_chart].Series.Count - 1);
+                        list_chart_battset_info.RemoveAt(list_chart_battset_info.Count - 1);
+                    }
                     return;
                 }
                 // Stored as a copy, independent of list_point_info.
@@ -610,9 +617,8 @@ namespace ChargeMaster3
 
             if (id == 0)
             {
-                // When no series exists yet, one is created with the next test name. Its colour
-                // index follows the series count of select_chart, which is the same chart when
-                // work_char == select_chart.
+                // When no series exists yet, one is created with the next test name. The axis
+                // settings below go to work_char too, the chart of the run, whichever tab is shown.
                 if (list_chart[work_char].Series.Count == 0)
                 {
                     /* ***************************************
@@ -620,38 +626,38 @@ namespace ChargeMaster3
                     * **************************************/
                     list_chart[work_char].Series.Add(GetTestName());
                     list_chart[work_char].Series[list_chart[work_char].Series.Count - 1].ChartType = SeriesChartType.Line;
-                    list_chart[work_char].Series[list_chart[work_char].Series.Count - 1].Color = list_color[list_chart[select_chart].Series.Count - 1];
+                    list_chart[work_char].Series[list_chart[work_char].Series.Count - 1].Color = list_color[list_chart[work_char].Series.Count - 1];
                 }
                 /* ***************************************
                 * 找到表中点数最多的曲线，取其最后一点的X值
                 * **************************************/
                 int max = 0;
                 double maxdata = 1;
-                for (int i = 0; i < list_chart[select_chart].Series.Count; i++)
+                for (int i = 0; i < list_chart[work_char].Series.Count; i++)
                 {
-                    if (list_chart[select_chart].Series[i].Points.Count > list_chart[select_chart].Series[max].Points.Count)
+                    if (list_chart[work_char].Series[i].Points.Count > list_chart[work_char].Series[max].Points.Count)
                     {
                         max = i;
                     }
                 }
-                int Count = list_chart[select_chart].Series[max].Points.Count - 1;
+                int Count = list_chart[work_char].Series[max].Points.Count - 1;
                 if (Count > 0)
                 {
-                    if (list_chart[select_chart].Series[max].Points[Count].XValue > 1)
+                    if (list_chart[work_char].Series[max].Points[Count].XValue > 1)
                     {
-                        maxdata = list_chart[select_chart].Series[max].Points[Count].XValue;
+                        maxdata = list_chart[work_char].Series[max].Points[Count].XValue;
                     }
                 }
                 /* ***************************************
                  * 修正坐标轴的距离
                  * **************************************/
-                if (list_chart[select_chart].ChartAreas[0].AxisX.Maximum < 1)
+                if (list_chart[work_char].ChartAreas[0].AxisX.Maximum < 1)
                 {
-                    list_chart[select_chart].ChartAreas[0].AxisX.Maximum = 1;
+                    list_chart[work_char].ChartAreas[0].AxisX.Maximum = 1;
                 }
                 else
                 {
-                    list_chart[select_chart].ChartAreas[0].AxisX.Maximum = maxdata;
+                    list_chart[work_char].ChartAreas[0].AxisX.Maximum = maxdata;
                 }
 
                 /* ***************************************
@@ -665,9 +671,9 @@ namespace ChargeMaster3
                         // Seconds are shown as minutes and volts to 2 decimals, e.g. 90 s and
                         // 3.7149 V plot at (1.5, 3.71).
                         list_chart[work_char].Series[list_chart[work_char].Series.Count - 1].Points.AddXY(time / 60.0/*分钟*/, Math.Round(voltage, 2));//x缩小60倍，显示分钟
-                        if (list_chart[select_chart].Series.Count < 1)
+                        if (list_chart[work_char].Series.Count < 1)
                         {
-                            list_chart[select_chart].ChartAreas[0].AxisX.ScaleView.Size = maxdata;
+                            list_chart[work_char].ChartAreas[0].AxisX.ScaleView.Size = maxdata;
                         }
                         /* ***************************************
                         *  根据时间，调整Chart控件的x轴坐标动态显示不同的分辨率
@@ -678,27 +684,27 @@ namespace ChargeMaster3
                             //图表显示
                             if (time / 60 < 3)
                             {
-                                list_chart[select_chart].ChartAreas[0].AxisX.ScaleView.Size = 4;
+                                list_chart[work_char].ChartAreas[0].AxisX.ScaleView.Size = 4;
                                 list_chart[work_char].ChartAreas[0].AxisX.Interval = 1;
                             }
                             if (time / 60 >= 3)
                             {
-                                list_chart[select_chart].ChartAreas[0].AxisX.ScaleView.Size = time / 60 + 1.1;
+                                list_chart[work_char].ChartAreas[0].AxisX.ScaleView.Size = time / 60 + 1.1;
                                 list_chart[work_char].ChartAreas[0].AxisX.Interval = 1;
                             }
                             if (time / 60 >= 30)
                             {
-                                list_chart[select_chart].ChartAreas[0].AxisX.ScaleView.Size = time / 60 + 1.1;
+                                list_chart[work_char].ChartAreas[0].AxisX.ScaleView.Size = time / 60 + 1.1;
                                 list_chart[work_char].ChartAreas[0].AxisX.Interval = 5;
                             }
                             if (time / 60 >= 150)
                             {
-                                list_chart[select_chart].ChartAreas[0].AxisX.ScaleView.Size = time / 60 + 1.1;
+                                list_chart[work_char].ChartAreas[0].AxisX.ScaleView.Size = time / 60 + 1.1;
                                 list_chart[work_char].ChartAreas[0].AxisX.Interval = 10;
                             }
                             if (time / 60 >= 300)
                             {
-                                list_chart[select_chart].ChartAreas[0].AxisX.ScaleView.Size = time / 60 + 1.1;
+                                list_chart[work_char].ChartAreas[0].AxisX.ScaleView.Size = time / 60 + 1.1;
                                 list_chart[work_char].ChartAreas[0].AxisX.Interval = 20;
                             }
                         }
@@ -706,18 +712,18 @@ namespace ChargeMaster3
                     case 1://AH
                         if (mAh < 1)/* 给X轴赋予初始值*/
                         {
-                            list_chart[select_chart].ChartAreas[0].AxisX.ScaleView.Size = 1;
+                            list_chart[work_char].ChartAreas[0].AxisX.ScaleView.Size = 1;
                         }
                         else
                         {
                             /* 修正X轴数值 **/
-                            if (list_chart[select_chart].Series.Count > 1)
+                            if (list_chart[work_char].Series.Count > 1)
                             {
-                                list_chart[select_chart].ChartAreas[0].AxisX.ScaleView.Size = maxdata;
+                                list_chart[work_char].ChartAreas[0].AxisX.ScaleView.Size = maxdata;
                             }
                             else
                             {
-                                list_chart[select_chart].ChartAreas[0].AxisX.ScaleView.Size = mAh * 1.2;
+                                list_chart[work_char].ChartAreas[0].AxisX.ScaleView.Size = mAh * 1.2;
                             }
                         }
                         // A zero-capacity sample is plotted only once per test, gated by flag.
@@ -726,7 +732,7 @@ namespace ChargeMaster3
                         {
                             if (flag == true)
                             {
-                                list_chart[select_chart].ChartAreas[0].AxisX.LabelStyle.Format = "F0";
+                                list_chart[work_char].ChartAreas[0].AxisX.LabelStyle.Format = "F0";
                                 list_chart[work_char].Series[list_chart[work_char].Series.Count - 1].Points.AddXY(mAh, Math.Round(voltage, 2));
                                 flag = false;
                             }
@@ -738,9 +744,9 @@ namespace ChargeMaster3
                         }
                         break;
                     case 2:
-                        if (list_chart[select_chart].Series.Count > 1)
+                        if (list_chart[work_char].Series.Count > 1)
                         {
-                            list_chart[select_chart].ChartAreas[0].AxisX.ScaleView.Size = maxdata;
+                            list_chart[work_char].ChartAreas[0].AxisX.ScaleView.Size = maxdata;
                         }
                         else
                         {
@@ -750,7 +756,7 @@ namespace ChargeMaster3
                             {
                                 if (flag == true)
                                 {
-                                    list_chart[select_chart].ChartAreas[0].AxisX.LabelStyle.Format = "F0";
+                                    list_chart[work_char].ChartAreas[0].AxisX.LabelStyle.Format = "F0";
                                     list_chart[work_char].Series[list_chart[work_char].Series.Count - 1].Points.AddXY(Math.Round(ChargeData.wh[id], 3), Math.Round(voltage, 2));
                                     flag = false;
                                 }
@@ -762,12 +768,12 @@ namespace ChargeMaster3
                                 // the interval set to 5, 10 or 20 at 30, 150 and 300 Wh.
                                 if (Math.Round(ChargeData.wh[id], 2) < 1)
                                 {
-                                    list_chart[select_chart].ChartAreas[0].AxisX.ScaleView.Size = 1;
+                                    list_chart[work_char].ChartAreas[0].AxisX.ScaleView.Size = 1;
                                     list_chart[work_char].ChartAreas[0].AxisX.Interval = 1;
                                 }
                                 else
                                 {
-                                    list_chart[select_chart].ChartAreas[0].AxisX.ScaleView.Size = Math.Round(ChargeData.wh[id], 2) + 1;
+                                    list_chart[work_char].ChartAreas[0].AxisX.ScaleView.Size = Math.Round(ChargeData.wh[id], 2) + 1;
                                     if (Math.Round(ChargeData.wh[id], 2) >= 300)
                                     {
                                         list_chart[work_char].ChartAreas[0].AxisX.Interval = 20;
@@ -817,9 +823,9 @@ namespace ChargeMaster3
                 int i = e.HitTestResult.PointIndex;
                 DataPoint dp = e.HitTestResult.Series.Points[i];
                 Chart chart = (Chart)sender;
-                // The character after "Test" in the series name is taken as the 1-based run
-                // number. Example: "Test3_2cells_…" gives j = 3.
-                int j = Convert.ToInt32(e.HitTestResult.Series.Name.Substring(4, 1));
+                // The digits between "Test" and the first "_" in the series name are the 1-based run
+                // number. Example: "Test10_2cells_…" gives j = 10.
+                int j = Convert.ToInt32(e.HitTestResult.Series.Name.Substring(4, e.HitTestResult.Series.Name.IndexOf('_') - 4));
                 // For a saved chart, the saved runs supply the text. A run number beyond the saved
                 // count is the live run, read from list_point_info.
                 if (list_isOver[select_chart])
@@ -960,9 +966,10 @@ namespace ChargeMaster3
         /// <returns></returns>
         private string GetTestName()
         {
-            // Example: "Test1_2cells_<type text>_2.0A". The tooltip reads the run number from the
-            // character after "Test".
-            return "Test" + (list_chart[select_chart].Series.Count + 1) + "_" + numericUpDown_Cells.Value + "cells" + "_" + comboBox_BatteryType.Text + "_" + numericUpDown_Current.Value + "A";
+            // Example: "Test1_2cells_<type text>_2.0A", with a decimal point in every culture, as
+            // SaveXML makes the name an element name. The tooltip reads the run number from the
+            // digits after "Test".
+            return "Test" + (list_chart[select_chart].Series.Count + 1) + "_" + numericUpDown_Cells.Value + "cells" + "_" + comboBox_BatteryType.Text + "_" + numericUpDown_Current.Value.ToString(CultureInfo.InvariantCulture) + "A";
         }
 
         /// <summary>
@@ -1383,6 +1390,15 @@ namespace ChargeMaster3
                 {
                     list_chart_series_info.Add(temp_series_info[i]);
                 }
+                list_chart_battset_info.Clear();
+                for (int i = 0; i < list_all_chart_battset_info[select_chart].Count; i++)
+                {
+                    list_chart_battset_info.Add(list_all_chart_battset_info[select_chart][i]);
+                }
+                for (int i = 0; i < temp_battset_info.Count; i++)
+                {
+                    list_chart_battset_info.Add(temp_battset_info[i]);
+                }
                 list_all_chart_series_info.RemoveAt(select_chart);
                 list_all_chart_battset_info.RemoveAt(select_chart);
                 list_all_chart_series_info.Insert(select_chart, new List<List<double[]>>(list_chart_series_info));
@@ -1442,14 +1458,15 @@ namespace ChargeMaster3
                     /* ***********************************
                     * 将time voltage等数据以逗号分隔存储
                     * **********************************/
-                    CreateNode(xmlDoc, node_p, "item", list_all_chart_series_info[select_chart][i][j][0].ToString() + "," + list_all_chart_series_info[select_chart][i][j][1].ToString() + "," + list_all_chart_series_info[select_chart][i][j][2].ToString() + "," + list_all_chart_series_info[select_chart][i][j][3].ToString() + "," + list_all_chart_series_info[select_chart][i][j][4].ToString() + "," +
-                        list_all_chart_series_info[select_chart][i][j][5].ToString() + "," + list_all_chart_series_info[select_chart][i][j][6].ToString() + "," + list_all_chart_series_info[select_chart][i][j][7].ToString() + "," + list_all_chart_series_info[select_chart][i][j][8].ToString() + "," + list_all_chart_series_info[select_chart][i][j][9].ToString() + "," + list_all_chart_series_info[select_chart][i][j][10].ToString());
+                    CreateNode(xmlDoc, node_p, "item", list_all_chart_series_info[select_chart][i][j][0].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][1].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][2].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][3].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][4].ToString(CultureInfo.InvariantCulture) + "," +
+                        list_all_chart_series_info[select_chart][i][j][5].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][6].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][7].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][8].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][9].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][10].ToString(CultureInfo.InvariantCulture));
                 }
                 A_test.AppendChild(node_p);
             }
 
             // 将现有的信息清空
             list_chart_series_info.Clear();
+            list_chart_battset_info.Clear();
             // The chart is flagged as saved only after Save succeeds. A failure rethrows and
             // leaves the flag unchanged.
             try
@@ -1695,8 +1712,8 @@ namespace ChargeMaster3
             * 得到根节点DocumentElement下的所有子节点
             * **************************************/
             XmlNodeList nodeList = xmlDoc.DocumentElement.ChildNodes;
-            // The settings list starts empty and keeps the file's settings afterwards, as it keeps
-            // a saved tab's, which an Append Test and its save build on.
+            // The settings list starts empty and, like the runs list, is emptied again once the
+            // file's settings are in the saved lists; an Append Test's save merges its own after them.
             list_chart_battset_info.Clear();
             /* ***************************************
             * 每个子节点添加一条曲线，并赋值属性
@@ -1783,7 +1800,7 @@ namespace ChargeMaster3
                     string[] list = xn.InnerText.Split(',');
                     for (int j = 0; j < list.Length; j++)
                     {
-                        temp[j] = Convert.ToDouble(list[j]);
+                        temp[j] = Convert.ToDouble(list[j], CultureInfo.InvariantCulture);
                     }
 
                     /* ***********************************
@@ -1816,6 +1833,7 @@ namespace ChargeMaster3
             list_all_chart_series_info.Add(new List<List<double[]>>(list_chart_series_info));
             list_chart_series_info.Clear();
             list_all_chart_battset_info.Add(new List<string[]>(list_chart_battset_info));
+            list_chart_battset_info.Clear();
             list_isOver[select_chart] = true;
             //修正X轴大小
             int maxx1 = 0;
@@ -1896,6 +1914,7 @@ namespace ChargeMaster3
                 catch (Exception)
                 {
                     MessageBox.Show(Language_String.batt_message_delete_failed);
+                    return;
                 }
                 list_xml_path.RemoveAt(tabControl1.SelectedIndex);
                 ClearList();
@@ -1996,6 +2015,9 @@ namespace ChargeMaster3
             // The axis captions are label controls, not part of the chart image, so they are drawn
             // onto the picture here.
             g.DrawString(comboBox_Graph.Text, f, b, new PointF((bitmap.Width / 2) - 5, bitmap.Height - 20));  //X轴
+            g.Dispose();
+            f.Dispose();
+            b.Dispose();
             return bitmap;
         }
 
@@ -2077,6 +2099,7 @@ namespace ChargeMaster3
             {
                 Image bmp = SaveImage();
                 e.Graphics.DrawImage(bmp, (width - 760) / 4, 100, 720, 349);
+                bmp.Dispose();
             }
 
 

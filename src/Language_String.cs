@@ -581,7 +581,7 @@ namespace ChargeMaster3
             batt_message_newName = "New ファイルナマエ";
             batt_message_notexist = "ファイル\u3000オワッテ\u3000ナイ";
             batt_message_fileErr = "ファイルエラー";
-            batt_print_title_WELMERA = "WELMERA BD350 电池放电器和分析仪 - 测试总结报告";
+            batt_print_title_WELMERA = "WELMERA BD350 Battery Discharger & Analyzer – テスト\u3000レポート";
             batt_print_title_Valdania_JP = "VALDANIA AD350 Battery Discharger & Analyzer – テスト\u3000レポート";
             batt_print_title_Selvavo = "SELVAVO GSD350C Battery Discharger &Analyzer - Test Summary Report";
             batt_print_info = new string[] {

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Net;
 using System.Text;
 using System.Windows.Forms;
@@ -146,7 +147,7 @@ namespace ChargeMaster3
                     case OEM_Item.Selvavo:
                         Language_String.Language_GF_JP();
                         Language_String.SetDefaultLanguage("ja-JP");
-                        Language_String.CurrentSelectedLanguage = Language.English;
+                        Language_String.CurrentSelectedLanguage = Language.Japanese;
                         break;
                     default:
                         Language_String.Language_EN();
@@ -952,6 +953,7 @@ namespace ChargeMaster3
             }
             if (num == 1)
             {
+                this.battForm.textBox_statusStr.ForeColor = Color.Black;
                 if (ChargeData.Type[id] < 4)
                 {
                     this.battForm.textBox_statusStr.Text = Language_String.li_mode_str[ChargeData.Mode[id]];
@@ -965,7 +967,6 @@ namespace ChargeMaster3
                     else
                     {
                         this.battForm.textBox_statusStr.Text = Language_String.pb_mode_str[ChargeData.Mode[id]];
-                        this.battForm.textBox_statusStr.ForeColor = Color.Black;
                     }
                 }
             }
@@ -1143,7 +1144,7 @@ namespace ChargeMaster3
                     ChargeData.is_HomePage = false;
                     break;
             }
-            if (DeviceDifferences.Discharge_Diver && this.inPacket[11] != 0 && this.inPacket[12] != 0)
+            if (DeviceDifferences.Discharge_Diver && (this.inPacket[11] != 0 || this.inPacket[12] != 0))
             {
                 Machine_info.Discharge_version = (float)this.inPacket[11] * 1f + (float)this.inPacket[12] * 1f / 100f;
                 this.sysForm.label_Discharger_Ver.Text = Machine_info.Discharge_version.ToString("0.00");
@@ -1167,7 +1168,7 @@ namespace ChargeMaster3
             {
                 this.SetExternalImage(false);
             }
-            this.Send_USB_CMD(this.slot_id, 95);
+            this.Send_USB_CMD(i, 95);
             if (!DeviceDifferences.overheat_protection)
             {
                 ChargeData.Sys_CutTem[i] = 50;
@@ -2156,7 +2157,7 @@ namespace ChargeMaster3
                 for (int i = 0; i < array.Length; i++)
                 {
                     FirmwareRoot firmwareRoot = array[i];
-                    float num = (float)Convert.ToDouble(firmwareRoot.version);
+                    float num = (float)Convert.ToDouble(firmwareRoot.version, CultureInfo.InvariantCulture);
                     if (num <= Machine_info.software_version)
                     {
                         break;
@@ -2326,6 +2327,7 @@ namespace ChargeMaster3
             this.sysForm.label1.Text = Language_String.min;
             this.sysForm.label_1SetCycRestTime.Text = Language_String.min;
             this.sysForm.label_AdvanceTrickle.Text = Language_String.sys_trickle_off_str;
+            this.helpForm.Dispose();
             this.helpForm = new HelpWindow();
             this.helpForm.TopLevel = false;
             this.panel_Main.Controls.Add(this.helpForm);

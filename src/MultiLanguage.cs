@@ -201,16 +201,17 @@ namespace ChargeMaster3
             }
             else if (control is MenuStrip)
             {
-                // Menu items are not in Controls, so each top level item is walked separately. The
-                // foreach cast means every item must be a ToolStripMenuItem.
+                // Menu items are not in Controls, so each top level item is walked separately. An
+                // item that is no ToolStripMenuItem, such as a separator, is passed on as null and
+                // skipped.
                 resources.ApplyResources(control, control.Name);
 
                 MenuStrip menuStrip = (MenuStrip)control;
                 if (menuStrip.Items.Count > 0)
                 {
-                    foreach (ToolStripMenuItem item in menuStrip.Items)
+                    foreach (ToolStripItem item in menuStrip.Items)
                     {
-                        Loading(item, resources);
+                        Loading(item as ToolStripMenuItem, resources);
 
                     }
                 }
@@ -265,11 +266,11 @@ namespace ChargeMaster3
                 ToolStripMenuItem tl = item;
                 if (tl.DropDownItems.Count > 0)
                 {
-                    // The cast in the foreach means a separator or any other kind of drop down
-                    // item would throw an InvalidCastException.
-                    foreach (ToolStripMenuItem tlc in tl.DropDownItems)
+                    // A separator or any other kind of drop down item is passed on as null and
+                    // skipped.
+                    foreach (ToolStripItem tlc in tl.DropDownItems)
                     {
-                        Loading(tlc, resources);
+                        Loading(tlc as ToolStripMenuItem, resources);
 
                     }
                 }

@@ -2,9 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
@@ -21,6 +24,7 @@ namespace ChargeMaster3.Tests
         private readonly MainWindow window;
         private readonly string folder = Path.Combine(Path.GetTempPath(), "analyzer-files-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
         private readonly string temp = Environment.GetEnvironmentVariable("TEMP");
+        private readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
 
         public AnalyzerFileTests()
         {
@@ -42,6 +46,7 @@ namespace ChargeMaster3.Tests
             ChargeData.StopCharge = false;
             BatteryAnalyzer.work_chart = 0;
             Environment.SetEnvironmentVariable("TEMP", this.temp);
+            Thread.CurrentThread.CurrentCulture = this.culture;
             this.window.Close();
             this.window.Dispose();
             Directory.Delete(this.folder, true);
@@ -170,9 +175,13 @@ namespace ChargeMaster3.Tests
             return Ui.Get<List<List<string[]>>>(this.Analyzer, "list_all_chart_battset_info")[this.Tabs.SelectedIndex][run];
         }
 
-        [Fact]
-        public void SavedTabOpensBackWithTheSameRunsSettingsAndChart()
+        [Theory]
+        [InlineData("en-US")]
+        [InlineData("de-DE")]
+        public void SavedTabOpensBackWithTheSameRunsSettingsAndChart(string culture)
         {
+            // The file's numbers are the same in a culture with a decimal comma.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
             this.Run("pictureBox_newTest_Click", 8300);
             this.Run("pictureBox_appoendTest_Click", 8200);
             this.Click("pictureBox_save_Click");
@@ -226,6 +235,65 @@ namespace ChargeMaster3.Tests
             Assert.Equal(run.Select(p => string.Join(",", p.Take(5)) + "," + string.Join(",", p.Skip(5).Select(c => c.ToString("F2")))), lines.Skip(8).Take(6));
             Assert.Equal("31,12.1,1,8,0.104222222222222,6.05,6.05,0.00,0.00,0.00,0.00", lines[9]);
             Assert.Equal(new[] { "", "" }, lines.Skip(14));
+        }
+
+        [Fact]
+        public void AppendToAnEarlierSavedTabKeepsItsSavedSettings()
+        {
+            this.Run("pictureBox_newTest_Click", 8300);
+            this.Click("pictureBox_save_Click");
+            this.Analyzer.numericUpDown_Cells.Value = 3;
+            this.Run("pictureBox_newTest_Click", 12300);
+            this.Click("pictureBox_save_Click");
+            this.Tabs.SelectedIndex = 0;
+
+            this.Run("pictureBox_appoendTest_Click", 12200);
+            this.Click("pictureBox_save_Click");
+
+            Assert.Equal(new[] { "2", "3" }, new[] { this.SavedSettings(0)[3], this.SavedSettings(1)[3] });
+            Assert.Equal(2, Regex.Matches(File.ReadAllText(this.TabPath), "<Cells>").Count);
+        }
+
+        [Fact]
+        public void AppendStoppedBeforeItsFirstSampleLeavesNoRunBehind()
+        {
+            this.Run("pictureBox_newTest_Click", 8300);
+            this.Click("pictureBox_appoendTest_Click");
+            this.Analyzer.pictureBox_start_Click(null, null);
+            this.Run("pictureBox_appoendTest_Click", 8200);
+
+            this.Click("pictureBox_save_Click");
+
+            Chart chart = (Chart)this.Tabs.SelectedTab.Controls[0];
+            Assert.Equal(2, chart.Series.Count);
+            Assert.Equal(6, chart.Series[1].Points.Count);
+            Assert.Equal(6, this.SavedRun(1).Count);
+            Assert.Equal(2, Regex.Matches(File.ReadAllText(this.TabPath), "<Cells>").Count);
+        }
+
+        [Fact]
+        public void LiveRunScalesItsOwnChartWhileAnotherTabIsShown()
+        {
+            this.Run("pictureBox_newTest_Click", 8300);
+            Axis shown = ((Chart)this.Tabs.SelectedTab.Controls[0]).ChartAreas[0].AxisX;
+            double[] before = { shown.Maximum, shown.ScaleView.Size };
+            Ui.DialogHandler = form =>
+            {
+                ((StartForm)form).isok = true;
+                form.Close();
+            };
+            this.Click("pictureBox_newTest_Click");
+            Axis live = ((Chart)this.Tabs.SelectedTab.Controls[0]).ChartAreas[0].AxisX;
+            this.Tabs.SelectedIndex = 0;
+
+            for (int seconds = 60; seconds <= 600; seconds += 60)
+            {
+                this.Analyzer.SetPointList(0, seconds, 8.0, 2.0, seconds / 2, BatteryAnalyzer.work_chart, new[] { 4.0, 4.0, 0, 0, 0, 0 });
+            }
+            this.Analyzer.pictureBox_start_Click(null, null);
+
+            Assert.Equal(before, new[] { shown.Maximum, shown.ScaleView.Size });
+            Assert.Equal(new[] { 9.0, 11.1 }, new[] { live.Maximum, Math.Round(live.ScaleView.Size, 6) });
         }
 
         [Fact]

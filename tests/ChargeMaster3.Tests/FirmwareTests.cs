@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Text;
+using System.Threading;
 using UpgradeServer;
 using Xunit;
 
@@ -15,6 +17,7 @@ namespace ChargeMaster3.Tests
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "firmware-" + Guid.NewGuid().ToString("N"));
         private readonly string temp = Environment.GetEnvironmentVariable("TEMP");
+        private readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
         private FirmwareServer server;
         private MainWindow window;
 
@@ -37,6 +40,7 @@ namespace ChargeMaster3.Tests
                 this.server.Dispose();
             }
             Environment.SetEnvironmentVariable("TEMP", this.temp);
+            Thread.CurrentThread.CurrentCulture = this.culture;
             Directory.Delete(this.folder, true);
         }
 
@@ -157,13 +161,17 @@ namespace ChargeMaster3.Tests
             Assert.Equal("Failed,Check network connection!", this.window.sysForm.label_Firmware.Text);
         }
 
-        [Fact]
-        public void ForcedFirmwareIsAnnouncedAndDownloadedOnConnect()
+        [Theory]
+        [InlineData("en-US")]
+        [InlineData("de-DE")]
+        public void ForcedFirmwareIsAnnouncedAndDownloadedOnConnect(string culture)
         {
+            // The server's versions are dotted in a culture with a decimal comma too.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
             string hex = Hex(new byte[16]);
             this.Start(hex, new[] { "1.07" }, "1.06", "1.07");
 
-            Assert.Contains(Language_String.sys_updata_newFirmware_str + "1.07", Ui.Messages);
+            Assert.Contains(Language_String.sys_updata_newFirmware_str + 1.07f, Ui.Messages);
             Assert.True(Ui.Pump(() => this.Downloaded(hex)));
         }
     }

@@ -64,6 +64,7 @@ namespace ChargeMaster3.Tests
         {
             this.Start();
             Ui.Call(this.window, "label_SystemMain_MouseDown", null, null);
+            HelpWindow help = this.window.helpForm;
 
             this.window.sysForm.comboBox_LanguageSelect.SelectedIndex = 1;
 
@@ -78,6 +79,30 @@ namespace ChargeMaster3.Tests
             Assert.Same(Language_String.battery_Analyzer_img_01, this.window.label_Battery.Image);
             Assert.Equal(new[] { Language_String.language_change_msg }, Ui.Messages);
             Assert.Equal("zh-CN", SavedLanguage);
+            // The Help screen it replaced is released.
+            Assert.True(help.IsDisposed);
+        }
+
+        [Fact]
+        public void MenuWithASeparatorIsSwitchedToo()
+        {
+            Form form = new Form();
+            MenuStrip menu = new MenuStrip { Name = "menuStrip1" };
+            ToolStripMenuItem file = new ToolStripMenuItem { Name = "fileToolStripMenuItem" };
+            file.DropDownItems.Add(new ToolStripMenuItem { Name = "openToolStripMenuItem" });
+            file.DropDownItems.Add(new ToolStripSeparator());
+            menu.Items.Add(new ToolStripSeparator());
+            menu.Items.Add(file);
+            Label status = new Label { Name = "label_usbstate" };
+            form.Controls.Add(menu);
+            form.Controls.Add(status);
+            Language_String.Language_CN();
+
+            Ui.Call(typeof(MainWindow).Assembly.GetType("ChargeMaster3.MultiLanguage"), "LoadLanguage", form, typeof(BatteryAnalyzer));
+
+            // The walk went past the menu to the control after it.
+            Assert.Equal("未连接", status.Text);
+            form.Dispose();
         }
 
         [Fact]
