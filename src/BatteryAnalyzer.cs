@@ -2114,7 +2114,7 @@ namespace ChargeMaster3
                 string time1 = "";
                 string batt_current = "";
                 int last_pont = 0;
-                if (list_isOver[select_chart])
+                if (list_isOver[select_chart] && i < list_all_chart_series_info[select_chart].Count)
                 {
                     last_pont = list_all_chart_series_info[select_chart][i].Count - 1;
                     time = Convert.ToInt32(list_all_chart_series_info[select_chart][i][last_pont][0]);
@@ -2125,12 +2125,14 @@ namespace ChargeMaster3
                 }
                 else
                 {
-                    last_pont = list_chart_series_info[i].Count - 1;
-                    time = Convert.ToInt32(list_chart_series_info[i][last_pont][0]);
-                    ah = list_chart_series_info[i][last_pont][3].ToString();
-                    wh = list_chart_series_info[i][last_pont][4].ToString("F3");
-                    time1 = list_chart_battset_info[i][0];
-                    batt_current = list_chart_battset_info[i][2];
+                    // Runs appended to a saved chart and not saved yet follow its saved runs.
+                    int k = list_isOver[select_chart] ? i - list_all_chart_series_info[select_chart].Count : i;
+                    last_pont = list_chart_series_info[k].Count - 1;
+                    time = Convert.ToInt32(list_chart_series_info[k][last_pont][0]);
+                    ah = list_chart_series_info[k][last_pont][3].ToString();
+                    wh = list_chart_series_info[k][last_pont][4].ToString("F3");
+                    time1 = list_chart_battset_info[k][0];
+                    batt_current = list_chart_battset_info[k][2];
                 }
                 int Count = list_chart[select_chart].Series[i].Points.Count - 1;
                 string startV = list_chart[select_chart].Series[i].Points[0].YValues[0].ToString();

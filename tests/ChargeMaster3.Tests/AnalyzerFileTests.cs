@@ -353,6 +353,22 @@ namespace ChargeMaster3.Tests
         }
 
         [Fact]
+        public void PrintAfterAnAppendNotYetSavedFitsBothRunsOnOnePage()
+        {
+            this.Run("pictureBox_newTest_Click", 8300);
+            this.Click("pictureBox_save_Click");
+            this.Run("pictureBox_appoendTest_Click", 8200);
+
+            using (Bitmap page = new Bitmap(850, 1100))
+            using (Graphics graphics = Graphics.FromImage(page))
+            {
+                PrintPageEventArgs e = new PrintPageEventArgs(graphics, new Rectangle(100, 100, 650, 900), new Rectangle(0, 0, 850, 1100), null);
+                Ui.Call(this.Analyzer, "printDocument1_PrintPage", null, e);
+                Assert.False(e.HasMorePages);
+            }
+        }
+
+        [Fact]
         public void PrintPutsThreeRunsOnTheFirstPageAndTheRestOnTheNext()
         {
             this.Run("pictureBox_newTest_Click", 8300);
