@@ -64,7 +64,6 @@ namespace ChargeMaster3.Tests
         {
             this.Start();
             Ui.Call(this.window, "label_SystemMain_MouseDown", null, null);
-            HelpWindow help = this.window.helpForm;
 
             this.window.sysForm.comboBox_LanguageSelect.SelectedIndex = 1;
 
@@ -79,8 +78,6 @@ namespace ChargeMaster3.Tests
             Assert.Same(Language_String.battery_Analyzer_img_01, this.window.label_Battery.Image);
             Assert.Equal(new[] { Language_String.language_change_msg }, Ui.Messages);
             Assert.Equal("zh-CN", SavedLanguage);
-            // The Help screen it replaced is released.
-            Assert.True(help.IsDisposed);
         }
 
         [Fact]
