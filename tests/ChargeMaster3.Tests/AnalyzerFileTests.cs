@@ -277,11 +277,7 @@ namespace ChargeMaster3.Tests
             this.Run("pictureBox_newTest_Click", 8300);
             Axis shown = ((Chart)this.Tabs.SelectedTab.Controls[0]).ChartAreas[0].AxisX;
             double[] before = { shown.Maximum, shown.ScaleView.Size };
-            Ui.DialogHandler = form =>
-            {
-                ((StartForm)form).isok = true;
-                form.Close();
-            };
+            // Run's dialog handler still confirms the warning.
             this.Click("pictureBox_newTest_Click");
             Axis live = ((Chart)this.Tabs.SelectedTab.Controls[0]).ChartAreas[0].AxisX;
             this.Tabs.SelectedIndex = 0;
