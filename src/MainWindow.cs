@@ -558,7 +558,7 @@ namespace ChargeMaster3
             this.outPacket[num++] = (byte)(1 << Solt);
             switch (CMD)
             {
-                case 5:
+                case MainWindow.CMD_PHONE_TO_MCU_START_CHARGER:
                 {
                     byte b = (byte)ChargeData.Type[Solt];
                     this.outPacket[num++] = (byte)ChargeData.Type[Solt];
@@ -645,7 +645,7 @@ namespace ChargeMaster3
                     this.outPacket[num++] = 0;
                     break;
                 }
-                case 17:
+                case MainWindow.CMD_PHONE_TO_MCU_SYSTEM_SET_SAVE:
                     this.outPacket[num++] = (byte)ChargeData.Sys_bKeyBeep[Solt];
                     this.outPacket[num++] = (byte)ChargeData.Sys_bBuzzer[Solt];
                     this.outPacket[num++] = (byte)ChargeData.Sys_bCapCut[Solt];
@@ -659,9 +659,9 @@ namespace ChargeMaster3
                     this.outPacket[num++] = (byte)(ChargeData.Sys_DC_Min[Solt] / 256);
                     this.outPacket[num++] = (byte)(ChargeData.Sys_DC_Min[Solt] % 256);
                     break;
-                case 85:
+                case MainWindow.CMD_PHONE_TO_MCU_TAKE_DATA:
                     break;
-                case 96:
+                case MainWindow.CMD_USB_UPDATE:
                     this.outPacket[num++] = (byte)(Firmware_Info.send_add / 65536);
                     this.outPacket[num++] = (byte)(Firmware_Info.send_add / 256 % 256);
                     this.outPacket[num++] = (byte)(Firmware_Info.send_add % 256);
@@ -707,7 +707,7 @@ namespace ChargeMaster3
                     this.waitAck = true;
                     this.timeout = 0;
                     this.timer2.Start();
-                    this.Send_USB_CMD(this.slot_id++, 87);
+                    this.Send_USB_CMD(this.slot_id++, MainWindow.CMD_PHONE_TO_MCU_MACHINE_ID);
                 }
                 if (this.slot_id >= 1 && !this.waitAck)
                 {
@@ -742,7 +742,7 @@ namespace ChargeMaster3
                     if (ChargeData.WriteSetingValue)
                     {
                         this.bSetting_system_data = true;
-                        this.Send_USB_CMD(ChargeData.soldId, 17);
+                        this.Send_USB_CMD(ChargeData.soldId, MainWindow.CMD_PHONE_TO_MCU_SYSTEM_SET_SAVE);
                         this.waitAck = true;
                         ChargeData.WriteSetingValue = false;
                     }
@@ -752,7 +752,7 @@ namespace ChargeMaster3
                         {
                             ChargeData.StartCharge = false;
                             this.waitAck = true;
-                            this.Send_USB_CMD(ChargeData.soldId, 5);
+                            this.Send_USB_CMD(ChargeData.soldId, MainWindow.CMD_PHONE_TO_MCU_START_CHARGER);
                             this.disTime[ChargeData.soldId] = 0;
                             this.advTime[ChargeData.soldId] = 0;
                             this.lastTime[ChargeData.soldId] = 0;
@@ -769,14 +769,14 @@ namespace ChargeMaster3
                             {
                                 this.waitAck = true;
                                 ChargeData.StopCharge = false;
-                                this.Send_USB_CMD(ChargeData.soldId, 254);
+                                this.Send_USB_CMD(ChargeData.soldId, MainWindow.CMD_PHONE_TO_MCU_STOP_CHARGER);
                                 this.set_batt_info_label(ChargeData.soldId, 0);
                             }
                             else
                             {
                                 if (ChargeData.bcharge[this.slot_id])
                                 {
-                                    this.Send_USB_CMD(this.slot_id, 85);
+                                    this.Send_USB_CMD(this.slot_id, MainWindow.CMD_PHONE_TO_MCU_TAKE_DATA);
                                     this.waitAck = true;
                                 }
                                 else
@@ -786,7 +786,7 @@ namespace ChargeMaster3
                                     {
                                         this.chgForm.set_button_start_enable();
                                     }
-                                    this.Send_USB_CMD(this.slot_id, 90);
+                                    this.Send_USB_CMD(this.slot_id, MainWindow.CMD_PHONE_TO_MCU_SYSTEM_FEED);
                                     this.waitAck = true;
                                 }
                             }
@@ -807,7 +807,7 @@ namespace ChargeMaster3
             if (ChargeData.dataReceived)
             {
                 ChargeData.dataReceived = false;
-                if (this.outPacket[3] == 17)
+                if (this.outPacket[3] == MainWindow.CMD_PHONE_TO_MCU_SYSTEM_SET_SAVE)
                 {
                     if (this.bSetting_system_data)
                     {
@@ -838,7 +838,7 @@ namespace ChargeMaster3
                 {
                     switch (id)
                     {
-                        case 85:
+                        case MainWindow.CMD_PHONE_TO_MCU_TAKE_DATA:
                             if (this.ChargeMainChecked)
                             {
                                 this.Get_B6DUO_ChargeInfo(i);
@@ -851,7 +851,7 @@ namespace ChargeMaster3
                                 }
                             }
                             break;
-                        case 87:
+                        case MainWindow.CMD_PHONE_TO_MCU_MACHINE_ID:
                             this.Get_Machine_ID();
                             
                             switch (OEM_Info.oem)
@@ -903,13 +903,13 @@ namespace ChargeMaster3
                             this.battForm.comboBox_BatteryType_SelectedIndexChanged(null, null);
                             this.Forced_Upgrade();
                             break;
-                        case 90:
+                        case MainWindow.CMD_PHONE_TO_MCU_SYSTEM_FEED:
                             if (DeviceDifferences.models.Contains(Machine_info.core_type))
                             {
                                 this.Get_System_Data(i);
                             }
                             break;
-                        case 95:
+                        case MainWindow.CMD_PHONE_TO_MCU_STATUS_FEED:
                             this.Get_Charge_Data(i);
                             break;
                     }
@@ -1168,7 +1168,7 @@ namespace ChargeMaster3
             {
                 this.SetExternalImage(false);
             }
-            this.Send_USB_CMD(i, 95);
+            this.Send_USB_CMD(i, MainWindow.CMD_PHONE_TO_MCU_STATUS_FEED);
             if (!DeviceDifferences.overheat_protection)
             {
                 ChargeData.Sys_CutTem[i] = 50;
@@ -2061,7 +2061,7 @@ namespace ChargeMaster3
                 this.timer3.Stop();
                 return;
             }
-            this.Send_USB_CMD(this.slot_id++, 87);
+            this.Send_USB_CMD(this.slot_id++, MainWindow.CMD_PHONE_TO_MCU_MACHINE_ID);
             this.conn_flag++;
         }
         private static bool IsWebUrl(string url)

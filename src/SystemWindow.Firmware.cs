@@ -145,7 +145,7 @@ namespace ChargeMaster3
             lock (Firmware_Info.Update_lock)
             {
                 this.mainWindow.waitAck = true;
-                return this.mainWindow.Send_USB_CMD(0, 96);
+                return this.mainWindow.Send_USB_CMD(0, MainWindow.CMD_USB_UPDATE);
             }
         }
 
