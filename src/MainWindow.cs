@@ -467,7 +467,7 @@ namespace ChargeMaster3
         }
         private void set_batt_info_label(int slot, int color)
         {
-            Color[] array = new Color[]
+            Color[] colors = new Color[]
 			{
 				Color.Gray,
 				Color.Black
@@ -478,70 +478,70 @@ namespace ChargeMaster3
             }
             if (slot == 0)
             {
-                this.chgForm.label_1DispalyVoltage.ForeColor = array[color];
-                this.chgForm.label_1DisplayCurrent.ForeColor = array[color];
-                this.chgForm.label_1Wattage.ForeColor = array[color];
-                this.chgForm.label_1DisplayCapacity.ForeColor = array[color];
-                this.chgForm.label_1SysTemp.ForeColor = array[color];
-                this.chgForm.label_1Watt_Hour.ForeColor = array[color];
-                this.chgForm.label_1DispalyTime.ForeColor = array[color];
-                this.chgForm.label_1Cell1.ForeColor = array[color];
-                this.chgForm.label_1Cell2.ForeColor = array[color];
-                this.chgForm.label_1Cell3.ForeColor = array[color];
-                this.chgForm.label_1Cell4.ForeColor = array[color];
-                this.chgForm.label_1Cell5.ForeColor = array[color];
-                this.chgForm.label_1Cell6.ForeColor = array[color];
+                this.chgForm.label_1DispalyVoltage.ForeColor = colors[color];
+                this.chgForm.label_1DisplayCurrent.ForeColor = colors[color];
+                this.chgForm.label_1Wattage.ForeColor = colors[color];
+                this.chgForm.label_1DisplayCapacity.ForeColor = colors[color];
+                this.chgForm.label_1SysTemp.ForeColor = colors[color];
+                this.chgForm.label_1Watt_Hour.ForeColor = colors[color];
+                this.chgForm.label_1DispalyTime.ForeColor = colors[color];
+                this.chgForm.label_1Cell1.ForeColor = colors[color];
+                this.chgForm.label_1Cell2.ForeColor = colors[color];
+                this.chgForm.label_1Cell3.ForeColor = colors[color];
+                this.chgForm.label_1Cell4.ForeColor = colors[color];
+                this.chgForm.label_1Cell5.ForeColor = colors[color];
+                this.chgForm.label_1Cell6.ForeColor = colors[color];
                 return;
             }
             if (slot == 1)
             {
-                this.chgForm.label_2DispalyVoltage.ForeColor = array[color];
-                this.chgForm.label_2DisplayCurrent.ForeColor = array[color];
-                this.chgForm.label_2Wattage.ForeColor = array[color];
-                this.chgForm.label_2DisplayCapacity.ForeColor = array[color];
-                this.chgForm.label_2SysTemp.ForeColor = array[color];
-                this.chgForm.label_2Watt_Hour.ForeColor = array[color];
-                this.chgForm.label_2DispalyTime.ForeColor = array[color];
-                this.chgForm.label_2Cell1.ForeColor = array[color];
-                this.chgForm.label_2Cell2.ForeColor = array[color];
-                this.chgForm.label_2Cell3.ForeColor = array[color];
-                this.chgForm.label_2Cell4.ForeColor = array[color];
-                this.chgForm.label_2Cell5.ForeColor = array[color];
-                this.chgForm.label_2Cell6.ForeColor = array[color];
+                this.chgForm.label_2DispalyVoltage.ForeColor = colors[color];
+                this.chgForm.label_2DisplayCurrent.ForeColor = colors[color];
+                this.chgForm.label_2Wattage.ForeColor = colors[color];
+                this.chgForm.label_2DisplayCapacity.ForeColor = colors[color];
+                this.chgForm.label_2SysTemp.ForeColor = colors[color];
+                this.chgForm.label_2Watt_Hour.ForeColor = colors[color];
+                this.chgForm.label_2DispalyTime.ForeColor = colors[color];
+                this.chgForm.label_2Cell1.ForeColor = colors[color];
+                this.chgForm.label_2Cell2.ForeColor = colors[color];
+                this.chgForm.label_2Cell3.ForeColor = colors[color];
+                this.chgForm.label_2Cell4.ForeColor = colors[color];
+                this.chgForm.label_2Cell5.ForeColor = colors[color];
+                this.chgForm.label_2Cell6.ForeColor = colors[color];
                 return;
             }
             if (slot == 2)
             {
-                this.chgForm.label_3DispalyVoltage.ForeColor = array[color];
-                this.chgForm.label_3DisplayCurrent.ForeColor = array[color];
-                this.chgForm.label_3Wattage.ForeColor = array[color];
-                this.chgForm.label_3DisplayCapacity.ForeColor = array[color];
-                this.chgForm.label_3SysTemp.ForeColor = array[color];
-                this.chgForm.label_3Watt_Hour.ForeColor = array[color];
-                this.chgForm.label_3DispalyTime.ForeColor = array[color];
-                this.chgForm.label_3Cell1.ForeColor = array[color];
-                this.chgForm.label_3Cell2.ForeColor = array[color];
-                this.chgForm.label_3Cell3.ForeColor = array[color];
-                this.chgForm.label_3Cell4.ForeColor = array[color];
-                this.chgForm.label_3Cell5.ForeColor = array[color];
-                this.chgForm.label_3Cell6.ForeColor = array[color];
+                this.chgForm.label_3DispalyVoltage.ForeColor = colors[color];
+                this.chgForm.label_3DisplayCurrent.ForeColor = colors[color];
+                this.chgForm.label_3Wattage.ForeColor = colors[color];
+                this.chgForm.label_3DisplayCapacity.ForeColor = colors[color];
+                this.chgForm.label_3SysTemp.ForeColor = colors[color];
+                this.chgForm.label_3Watt_Hour.ForeColor = colors[color];
+                this.chgForm.label_3DispalyTime.ForeColor = colors[color];
+                this.chgForm.label_3Cell1.ForeColor = colors[color];
+                this.chgForm.label_3Cell2.ForeColor = colors[color];
+                this.chgForm.label_3Cell3.ForeColor = colors[color];
+                this.chgForm.label_3Cell4.ForeColor = colors[color];
+                this.chgForm.label_3Cell5.ForeColor = colors[color];
+                this.chgForm.label_3Cell6.ForeColor = colors[color];
                 return;
             }
             if (slot == 3)
             {
-                this.chgForm.label_4DispalyVoltage.ForeColor = array[color];
-                this.chgForm.label_4DisplayCurrent.ForeColor = array[color];
-                this.chgForm.label_4Wattage.ForeColor = array[color];
-                this.chgForm.label_4DisplayCapacity.ForeColor = array[color];
-                this.chgForm.label_4SysTemp.ForeColor = array[color];
-                this.chgForm.label_4Watt_Hour.ForeColor = array[color];
-                this.chgForm.label_4DispalyTime.ForeColor = array[color];
-                this.chgForm.label_4Cell1.ForeColor = array[color];
-                this.chgForm.label_4Cell2.ForeColor = array[color];
-                this.chgForm.label_4Cell3.ForeColor = array[color];
-                this.chgForm.label_4Cell4.ForeColor = array[color];
-                this.chgForm.label_4Cell5.ForeColor = array[color];
-                this.chgForm.label_4Cell6.ForeColor = array[color];
+                this.chgForm.label_4DispalyVoltage.ForeColor = colors[color];
+                this.chgForm.label_4DisplayCurrent.ForeColor = colors[color];
+                this.chgForm.label_4Wattage.ForeColor = colors[color];
+                this.chgForm.label_4DisplayCapacity.ForeColor = colors[color];
+                this.chgForm.label_4SysTemp.ForeColor = colors[color];
+                this.chgForm.label_4Watt_Hour.ForeColor = colors[color];
+                this.chgForm.label_4DispalyTime.ForeColor = colors[color];
+                this.chgForm.label_4Cell1.ForeColor = colors[color];
+                this.chgForm.label_4Cell2.ForeColor = colors[color];
+                this.chgForm.label_4Cell3.ForeColor = colors[color];
+                this.chgForm.label_4Cell4.ForeColor = colors[color];
+                this.chgForm.label_4Cell5.ForeColor = colors[color];
+                this.chgForm.label_4Cell6.ForeColor = colors[color];
             }
         }
         public bool Send_USB_CMD(int Solt, byte CMD)
@@ -550,63 +550,63 @@ namespace ChargeMaster3
             {
                 return false;
             }
-            int num = 0;
-            this.outPacket[num++] = 0;
-            this.outPacket[num++] = 15;
-            this.outPacket[num++] = 0;
-            this.outPacket[num++] = CMD;
-            this.outPacket[num++] = (byte)(1 << Solt);
+            int index = 0;
+            this.outPacket[index++] = 0;
+            this.outPacket[index++] = 15;
+            this.outPacket[index++] = 0;
+            this.outPacket[index++] = CMD;
+            this.outPacket[index++] = (byte)(1 << Solt);
             switch (CMD)
             {
                 case MainWindow.CMD_PHONE_TO_MCU_START_CHARGER:
                 {
-                    byte b = (byte)ChargeData.Type[Solt];
-                    this.outPacket[num++] = (byte)ChargeData.Type[Solt];
-                    this.outPacket[num++] = (byte)ChargeData.Cells[Solt];
-                    byte b2 = (byte)ChargeData.Mode[Solt];
-                    if (b < 4)
+                    byte battType = (byte)ChargeData.Type[Solt];
+                    this.outPacket[index++] = (byte)ChargeData.Type[Solt];
+                    this.outPacket[index++] = (byte)ChargeData.Cells[Solt];
+                    byte mode = (byte)ChargeData.Mode[Solt];
+                    if (battType < 4)
                     {
-                        this.outPacket[num++] = (byte)MainWindow.LIPO_TYPE_MATCH[(int)b2];
+                        this.outPacket[index++] = (byte)MainWindow.LIPO_TYPE_MATCH[mode];
                     }
                     else
                     {
-                        if (b >= 4 && b <= 5)
+                        if (battType >= 4 && battType <= 5)
                         {
-                            this.outPacket[num++] = (byte)MainWindow.NIMH_TYPE_MATCH[(int)b2];
+                            this.outPacket[index++] = (byte)MainWindow.NIMH_TYPE_MATCH[mode];
                         }
                         else
                         {
-                            this.outPacket[num++] = (byte)MainWindow.PB_TYPE_MATCH[(int)b2];
+                            this.outPacket[index++] = (byte)MainWindow.PB_TYPE_MATCH[mode];
                         }
                     }
-                    this.outPacket[num++] = (byte)(ChargeData.Cur[Solt] / 100 % 256);
-                    this.outPacket[num++] = (byte)(ChargeData.dCur[Solt] / 100 % 256);
-                    this.outPacket[num++] = (byte)(DeviceDifferences.EndDV_list[ChargeData.Type[Solt]][1] / 256);
-                    this.outPacket[num++] = (byte)(DeviceDifferences.EndDV_list[ChargeData.Type[Solt]][1] % 256);
+                    this.outPacket[index++] = (byte)(ChargeData.Cur[Solt] / 100 % 256);
+                    this.outPacket[index++] = (byte)(ChargeData.dCur[Solt] / 100 % 256);
+                    this.outPacket[index++] = (byte)(DeviceDifferences.EndDV_list[ChargeData.Type[Solt]][1] / 256);
+                    this.outPacket[index++] = (byte)(DeviceDifferences.EndDV_list[ChargeData.Type[Solt]][1] % 256);
                     if (DeviceDifferences.EndCV_list[6][1] > 2450)
                     {
                         DeviceDifferences.EndCV_list[6][1] = 2400;
                     }
-                    this.outPacket[num++] = (byte)Math.Abs(DeviceDifferences.EndCV_list[ChargeData.Type[Solt]][1] / 256);
-                    this.outPacket[num++] = (byte)Math.Abs(DeviceDifferences.EndCV_list[ChargeData.Type[Solt]][1] % 256);
+                    this.outPacket[index++] = (byte)Math.Abs(DeviceDifferences.EndCV_list[ChargeData.Type[Solt]][1] / 256);
+                    this.outPacket[index++] = (byte)Math.Abs(DeviceDifferences.EndCV_list[ChargeData.Type[Solt]][1] % 256);
                     if (ChargeData.Mode[Solt] >= 1 && (ChargeData.Type[Solt] == 4 || ChargeData.Type[Solt] == 5))
                     {
                         if (ChargeData.Mode[Solt] == 1)
                         {
-                            this.outPacket[num++] = (byte)ChargeData.RPeak_Count[Solt];
-                            this.outPacket[num++] = 0;
+                            this.outPacket[index++] = (byte)ChargeData.RPeak_Count[Solt];
+                            this.outPacket[index++] = 0;
                         }
                         else
                         {
                             if (ChargeData.Mode[Solt] == 2 || ChargeData.Mode[Solt] == 3)
                             {
-                                this.outPacket[num++] = (byte)ChargeData.advCycway;
-                                this.outPacket[num++] = (byte)ChargeData.Cycle_Count[Solt];
+                                this.outPacket[index++] = (byte)ChargeData.advCycway;
+                                this.outPacket[index++] = (byte)ChargeData.Cycle_Count[Solt];
                             }
                             else
                             {
-                                this.outPacket[num++] = 0;
-                                this.outPacket[num++] = 0;
+                                this.outPacket[index++] = 0;
+                                this.outPacket[index++] = 0;
                             }
                         }
                     }
@@ -614,74 +614,72 @@ namespace ChargeMaster3
                     {
                         if (ChargeData.Type[Solt] < 4)
                         {
-                            this.outPacket[num++] = 0;
-                            this.outPacket[num++] = (byte)ChargeData.Cycle_Count[Solt];
+                            this.outPacket[index++] = 0;
+                            this.outPacket[index++] = (byte)ChargeData.Cycle_Count[Solt];
                         }
                         else
                         {
-                            this.outPacket[num++] = 0;
-                            this.outPacket[num++] = 0;
+                            this.outPacket[index++] = 0;
+                            this.outPacket[index++] = 0;
                         }
                     }
-                    this.outPacket[num++] = (byte)(ChargeData.advTrick / 256);
-                    this.outPacket[num++] = (byte)(ChargeData.advTrick % 256);
+                    this.outPacket[index++] = (byte)(ChargeData.advTrick / 256);
+                    this.outPacket[index++] = (byte)(ChargeData.advTrick % 256);
                     if (DeviceDifferences.models.Contains(Machine_info.core_type))
                     {
-                        this.outPacket[num++] = (byte)(ChargeData.Cur[Solt] / 100 / 256);
-                        this.outPacket[num++] = (byte)(ChargeData.dCur[Solt] / 100 / 256);
+                        this.outPacket[index++] = (byte)(ChargeData.Cur[Solt] / 100 / 256);
+                        this.outPacket[index++] = (byte)(ChargeData.dCur[Solt] / 100 / 256);
                     }
                     else
                     {
-                        this.outPacket[num++] = (byte)ChargeData.Cycle_Delay[Solt];
-                        this.outPacket[num++] = (byte)ChargeData.Peak_Sense[Solt];
+                        this.outPacket[index++] = (byte)ChargeData.Cycle_Delay[Solt];
+                        this.outPacket[index++] = (byte)ChargeData.Peak_Sense[Solt];
                     }
                     string str = "电池类型：" + this.outPacket[5] + "\r\n电池节数：" + this.outPacket[6] + "\r\n模式：" + this.outPacket[7] + "\r\n循环：" + ((this.outPacket[14] == 0) ? "C>D" : "D>C") + this.outPacket[15] + "次\r\n充电电流：" + (this.outPacket[18] * 256 + this.outPacket[8]) + "\r\n放电电流：" + (this.outPacket[19] * 256 + this.outPacket[9]) + "\r\n单节放电截止电压：" + DeviceDifferences.EndDV_list[ChargeData.Type[Solt]][1] + "\r\n单节充电截止电压：" + DeviceDifferences.EndCV_list[ChargeData.Type[Solt]][1] + "\r\n";
                     this.textBox_testInfo.Text = "";
-                    TextBox textBox = this.textBox_testInfo;
-                    textBox.Text = textBox.Text + str + "\r\n";
-                    this.outPacket[num++] = 0;
-                    this.outPacket[num++] = 0;
-                    this.outPacket[num++] = 0;
-                    this.outPacket[num++] = 0;
+                    this.textBox_testInfo.Text += str + "\r\n";
+                    this.outPacket[index++] = 0;
+                    this.outPacket[index++] = 0;
+                    this.outPacket[index++] = 0;
+                    this.outPacket[index++] = 0;
                     break;
                 }
                 case MainWindow.CMD_PHONE_TO_MCU_SYSTEM_SET_SAVE:
-                    this.outPacket[num++] = (byte)ChargeData.Sys_bKeyBeep[Solt];
-                    this.outPacket[num++] = (byte)ChargeData.Sys_bBuzzer[Solt];
-                    this.outPacket[num++] = (byte)ChargeData.Sys_bCapCut[Solt];
-                    this.outPacket[num++] = (byte)ChargeData.Sys_bTimeCut[Solt];
-                    this.outPacket[num++] = (byte)(ChargeData.Sys_CutCap[Solt] / 256);
-                    this.outPacket[num++] = (byte)(ChargeData.Sys_CutCap[Solt] % 256);
-                    this.outPacket[num++] = (byte)(ChargeData.Sys_CutTime[Solt] / 256);
-                    this.outPacket[num++] = (byte)(ChargeData.Sys_CutTime[Solt] % 256);
-                    this.outPacket[num++] = (byte)ChargeData.Sys_CutTem[Solt];
-                    this.outPacket[num++] = (byte)ChargeData.Sys_RestTime[Solt];
-                    this.outPacket[num++] = (byte)(ChargeData.Sys_DC_Min[Solt] / 256);
-                    this.outPacket[num++] = (byte)(ChargeData.Sys_DC_Min[Solt] % 256);
+                    this.outPacket[index++] = (byte)ChargeData.Sys_bKeyBeep[Solt];
+                    this.outPacket[index++] = (byte)ChargeData.Sys_bBuzzer[Solt];
+                    this.outPacket[index++] = (byte)ChargeData.Sys_bCapCut[Solt];
+                    this.outPacket[index++] = (byte)ChargeData.Sys_bTimeCut[Solt];
+                    this.outPacket[index++] = (byte)(ChargeData.Sys_CutCap[Solt] / 256);
+                    this.outPacket[index++] = (byte)(ChargeData.Sys_CutCap[Solt] % 256);
+                    this.outPacket[index++] = (byte)(ChargeData.Sys_CutTime[Solt] / 256);
+                    this.outPacket[index++] = (byte)(ChargeData.Sys_CutTime[Solt] % 256);
+                    this.outPacket[index++] = (byte)ChargeData.Sys_CutTem[Solt];
+                    this.outPacket[index++] = (byte)ChargeData.Sys_RestTime[Solt];
+                    this.outPacket[index++] = (byte)(ChargeData.Sys_DC_Min[Solt] / 256);
+                    this.outPacket[index++] = (byte)(ChargeData.Sys_DC_Min[Solt] % 256);
                     break;
                 case MainWindow.CMD_PHONE_TO_MCU_TAKE_DATA:
                     break;
                 case MainWindow.CMD_USB_UPDATE:
-                    this.outPacket[num++] = (byte)(Firmware_Info.send_add / 65536);
-                    this.outPacket[num++] = (byte)(Firmware_Info.send_add / 256 % 256);
-                    this.outPacket[num++] = (byte)(Firmware_Info.send_add % 256);
-                    this.outPacket[num++] = (byte)Firmware_Info.send_length;
-                    Array.Copy(Firmware_Info.BinBuffer, Firmware_Info.send_add, this.outPacket, num, Firmware_Info.send_length);
-                    num += Firmware_Info.send_length;
-                    this.outPacket[num++] = (byte)(Firmware_Info.FW_checksum / 256 % 256);
-                    this.outPacket[num++] = (byte)(Firmware_Info.FW_checksum % 256);
+                    this.outPacket[index++] = (byte)(Firmware_Info.send_add / 65536);
+                    this.outPacket[index++] = (byte)(Firmware_Info.send_add / 256 % 256);
+                    this.outPacket[index++] = (byte)(Firmware_Info.send_add % 256);
+                    this.outPacket[index++] = (byte)Firmware_Info.send_length;
+                    Array.Copy(Firmware_Info.BinBuffer, Firmware_Info.send_add, this.outPacket, index, Firmware_Info.send_length);
+                    index += Firmware_Info.send_length;
+                    this.outPacket[index++] = (byte)(Firmware_Info.FW_checksum / 256 % 256);
+                    this.outPacket[index++] = (byte)(Firmware_Info.FW_checksum % 256);
                     break;
                 default:
                     break;
             }
-            int num2 = num;
-            byte b3 = 0;
-            for (int i = 3; i < num2; i++)
+            byte checksum = 0;
+            for (int i = 3; i < index; i++)
             {
-                b3 += this.outPacket[i];
+                checksum += this.outPacket[i];
             }
-            this.outPacket[2] = (byte)(num - 2);
-            this.outPacket[num++] = b3;
+            this.outPacket[2] = (byte)(index - 2);
+            this.outPacket[index++] = checksum;
             ChargeData.dataReceived = false;
             this.usb.SpecifiedDevice.SendData(this.outPacket);
             return true;
@@ -718,9 +716,7 @@ namespace ChargeMaster3
                 {
                     if (this.waitAck)
                     {
-                        int num = this.timeout + 1;
-                        this.timeout = num;
-                        if (num >= 6)
+                        if (++this.timeout >= 6)
                         {
                             ChargeData.sendCmdStatus = 0;
                         }
@@ -792,9 +788,7 @@ namespace ChargeMaster3
                             }
                         }
                     }
-                    int num = this.slot_id + 1;
-                    this.slot_id = num;
-                    if (num >= 4)
+                    if (++this.slot_id >= 4)
                     {
                         this.slot_id = 0;
                         return;
@@ -817,10 +811,10 @@ namespace ChargeMaster3
                     this.waitAck = false;
                     return;
                 }
-                int id = (int)this.inPacket[3];
-                int num = (int)this.inPacket[4];
+                int cmd = this.inPacket[3];
+                int ports = this.inPacket[4];
                 int i;
-                if (num == 0)
+                if (ports == 0)
                 {
                     i = 1;
                 }
@@ -828,7 +822,7 @@ namespace ChargeMaster3
                 {
                     for (i = 0; i < 4; i++)
                     {
-                        if ((num & 1 << i) > 0)
+                        if ((ports & 1 << i) > 0)
                         {
                             break;
                         }
@@ -836,7 +830,7 @@ namespace ChargeMaster3
                 }
                 if (i < 4)
                 {
-                    switch (id)
+                    switch (cmd)
                     {
                         case MainWindow.CMD_PHONE_TO_MCU_TAKE_DATA:
                             if (this.ChargeMainChecked)
@@ -919,25 +913,25 @@ namespace ChargeMaster3
         }
         private void Get_BattAnalyzer_Date(int id)
         {
-            int num = (int)this.inPacket[5];
-            ChargeData.bWork[id] = num;
-            int num2 = 0;
-            if (num == 4)
+            int state = (int)this.inPacket[5];
+            ChargeData.bWork[id] = state;
+            int error = 0;
+            if (state == 4)
             {
                 if (this.inPacket[6] > 0)
                 {
-                    num2 = (int)this.inPacket[6];
+                    error = (int)this.inPacket[6];
                 }
                 else
                 {
-                    num2 = (int)this.inPacket[7];
+                    error = (int)this.inPacket[7];
                 }
             }
             else
             {
                 this.Caps[id] = (int)this.inPacket[6] * 256 + (int)this.inPacket[7];
             }
-            if (num == 1)
+            if (state == 1)
             {
                 this.work_time[id] = (int)this.inPacket[8] * 256 + (int)this.inPacket[9];
             }
@@ -945,13 +939,13 @@ namespace ChargeMaster3
             this.Current[id] = (int)this.inPacket[12] * 256 + (int)this.inPacket[13];
             this.Batt_Tem[id] = (int)this.inPacket[14];
             this.Sys_Tem[id] = (int)this.inPacket[15];
-            if (num2 > 0)
+            if (error > 0)
             {
                 this.battForm.textBox_statusStr.ForeColor = Color.Red;
-                this.battForm.textBox_statusStr.Text = Language_String.error_str_B6DUO[num2 - 1];
+                this.battForm.textBox_statusStr.Text = Language_String.error_str_B6DUO[error - 1];
                 return;
             }
-            if (num == 1)
+            if (state == 1)
             {
                 this.battForm.textBox_statusStr.ForeColor = Color.Black;
                 if (ChargeData.Type[id] < 4)
@@ -972,14 +966,14 @@ namespace ChargeMaster3
             }
             else
             {
-                if (num == 3)
+                if (state == 3)
                 {
                     this.battForm.textBox_statusStr.ForeColor = Color.Green;
                     this.battForm.textBox_statusStr.Text = Language_String.batt_statusStr[2];
                     this.battForm.pictureBox_start_Click(null, null);
                 }
             }
-            if (num <= 0)
+            if (state <= 0)
             {
                 this.battForm.textBox_A.Text = "0.00";
             }
@@ -991,9 +985,7 @@ namespace ChargeMaster3
                 this.yPoint[3] = (double)this.Caps[id];
                 if (this.lastTime[id] > this.work_time[id])
                 {
-                    int[] array = this.advTime;
-                    int num3 = id;
-                    array[num3] += this.lastTime[id];
+                    this.advTime[id] += this.lastTime[id];
                 }
                 this.disTime[id] = this.work_time[id] + this.advTime[id];
                 this.lastTime[id] = this.work_time[id];
@@ -1001,39 +993,39 @@ namespace ChargeMaster3
                 this.battForm.textBox_A.Text = ((double)this.Current[id] * 1.0 / 1000.0).ToString("0.00");
                 this.battForm.textBox_W.Text = ((double)this.Voltage[id] * 1.0 / 1000.0 * ((double)this.Current[id] * 1.0 / 1000.0)).ToString("0.00");
                 this.battForm.textBox_sec.Text = TimeSpan.FromSeconds((double)this.work_time[id]).ToString();
-                double[] array2 = new double[6];
+                double[] cellVoltages = new double[6];
                 if (ChargeData.Type[id] < 4)
                 {
-                    TextBox[] array3 = new TextBox[6];
-                    array3[0] = this.battForm.textBox_C1;
-                    array3[1] = this.battForm.textBox_C2;
-                    array3[2] = this.battForm.textBox_C3;
-                    array3[3] = this.battForm.textBox_C4;
-                    array3[4] = this.battForm.textBox_C5;
-                    array3[5] = this.battForm.textBox_C6;
-                    Label[] array4 = new Label[6];
-                    array4[0] = this.battForm.label_C1;
-                    array4[1] = this.battForm.label_C2;
-                    array4[2] = this.battForm.label_C3;
-                    array4[3] = this.battForm.label_C4;
-                    array4[4] = this.battForm.label_C5;
-                    array4[5] = this.battForm.label_C6;
+                    TextBox[] cellBoxes = new TextBox[6];
+                    cellBoxes[0] = this.battForm.textBox_C1;
+                    cellBoxes[1] = this.battForm.textBox_C2;
+                    cellBoxes[2] = this.battForm.textBox_C3;
+                    cellBoxes[3] = this.battForm.textBox_C4;
+                    cellBoxes[4] = this.battForm.textBox_C5;
+                    cellBoxes[5] = this.battForm.textBox_C6;
+                    Label[] cellLabels = new Label[6];
+                    cellLabels[0] = this.battForm.label_C1;
+                    cellLabels[1] = this.battForm.label_C2;
+                    cellLabels[2] = this.battForm.label_C3;
+                    cellLabels[3] = this.battForm.label_C4;
+                    cellLabels[4] = this.battForm.label_C5;
+                    cellLabels[5] = this.battForm.label_C6;
                     for (int i = 0; i < 6; i++)
                     {
                         ChargeData.vCell[id, i] = (int)this.inPacket[i * 2 + 18] * 256 + (int)this.inPacket[i * 2 + 19];
                         if (ChargeData.vCell[id, i] < 2500)
                         {
                             ChargeData.vCell[id, i] = 0;
-                            array3[i].Visible = false;
-                            array4[i].Visible = false;
+                            cellBoxes[i].Visible = false;
+                            cellLabels[i].Visible = false;
                         }
                         else
                         {
-                            array3[i].Visible = true;
-                            array4[i].Visible = true;
-                            array3[i].Text = ((double)(ChargeData.vCell[id, i] / 10) / 100.0).ToString("F2");
+                            cellBoxes[i].Visible = true;
+                            cellLabels[i].Visible = true;
+                            cellBoxes[i].Text = ((double)(ChargeData.vCell[id, i] / 10) / 100.0).ToString("F2");
                         }
-                        array2[i] = (double)(ChargeData.vCell[id, i] / 10) / 100.0;
+                        cellVoltages[i] = (double)(ChargeData.vCell[id, i] / 10) / 100.0;
                     }
                 }
                 else
@@ -1043,9 +1035,9 @@ namespace ChargeMaster3
                         ChargeData.vCell[id, j] = 0;
                     }
                 }
-                if (num == 1 && this.disTime[id] > 0)
+                if (state == 1 && this.disTime[id] > 0)
                 {
-                    this.battForm.SetPointList(id, this.disTime[id], this.yPoint[1], this.yPoint[0], this.yPoint[3], BatteryAnalyzer.work_chart, array2);
+                    this.battForm.SetPointList(id, this.disTime[id], this.yPoint[1], this.yPoint[0], this.yPoint[3], BatteryAnalyzer.work_chart, cellVoltages);
                     ChargeData.last_time[id] = this.disTime[id];
                 }
             }
@@ -1122,8 +1114,7 @@ namespace ChargeMaster3
         }
         private void Get_Charge_Data(int i)
         {
-            int num = (int)this.inPacket[5];
-            switch (num)
+            switch (this.inPacket[5])
             {
                 case 1:
                     ChargeData.is_HomePage = true;
@@ -1320,27 +1311,26 @@ namespace ChargeMaster3
         }
         private void Get_Machine_ID()
         {
-            byte b = 0;
-            string text = "";
-            float num = 1f;
+            byte checksum = 0;
+            string machineId = "";
             Machine_info.core_type = Encoding.ASCII.GetString(this.inPacket, 6, 6);
             Machine_info.upgrade_type = (int)this.inPacket[12];
             Machine_info.is_encrypt = (this.inPacket[13] == 1);
             Machine_info.customer_id = (int)this.inPacket[14] * 256 + (int)this.inPacket[15];
             Machine_info.language_id = (int)this.inPacket[16];
-            Machine_info.software_version = (float)this.inPacket[17] * num + (float)this.inPacket[18] * num / 100f;
+            Machine_info.software_version = this.inPacket[17] + this.inPacket[18] / 100f;
             Machine_info.hardware_version = (int)this.inPacket[19];
             Machine_info.reserved = (int)this.inPacket[20];
             Machine_info.checksum = (int)this.inPacket[21];
             for (int i = 6; i < 21; i++)
             {
-                text += this.inPacket[i].ToString("x2");
-                b += this.inPacket[i];
+                machineId += this.inPacket[i].ToString("x2");
+                checksum += this.inPacket[i];
             }
-            b = (byte)(~b);
-            b++;
-            text += b.ToString("x2");
-            Machine_info.machine_id = text;
+            checksum = (byte)(~checksum);
+            checksum++;
+            machineId += checksum.ToString("x2");
+            Machine_info.machine_id = machineId;
             this.conn_flag = 0;
             this.timer3.Stop();
         }
@@ -1395,27 +1385,27 @@ namespace ChargeMaster3
             }
             this.battForm.Enabled = DeviceDifferences.Discharge_Diver;
             this.label_Battery.Visible = DeviceDifferences.Discharge_Diver;
-            int num = 41;
+            int top = 41;
             if (DeviceDifferences.Discharge_Diver)
             {
-                Form_info.label_Battery_Point = new Point(0, num);
-                num += 90;
-                Form_info.label_ChargeMain_Point = new Point(0, num);
-                num += 90;
-                Form_info.label_SystemMain_Point = new Point(0, num);
-                num += 90;
-                Form_info.label_HelpMain_Point = new Point(0, num);
+                Form_info.label_Battery_Point = new Point(0, top);
+                top += 90;
+                Form_info.label_ChargeMain_Point = new Point(0, top);
+                top += 90;
+                Form_info.label_SystemMain_Point = new Point(0, top);
+                top += 90;
+                Form_info.label_HelpMain_Point = new Point(0, top);
                 this.label_Battery.Location = Form_info.label_Battery_Point;
                 this.label_ChargeMain.Location = Form_info.label_ChargeMain_Point;
                 this.label_SystemMain.Location = Form_info.label_SystemMain_Point;
                 this.label_HelpMain.Location = Form_info.label_HelpMain_Point;
                 return;
             }
-            Form_info.label_ChargeMain_Point = new Point(0, num);
-            num += 90;
-            Form_info.label_SystemMain_Point = new Point(0, num);
-            num += 90;
-            Form_info.label_HelpMain_Point = new Point(0, num);
+            Form_info.label_ChargeMain_Point = new Point(0, top);
+            top += 90;
+            Form_info.label_SystemMain_Point = new Point(0, top);
+            top += 90;
+            Form_info.label_HelpMain_Point = new Point(0, top);
             this.label_ChargeMain.Location = Form_info.label_ChargeMain_Point;
             this.label_SystemMain.Location = Form_info.label_SystemMain_Point;
             this.label_HelpMain.Location = Form_info.label_HelpMain_Point;
@@ -1620,26 +1610,26 @@ namespace ChargeMaster3
         }
         private void Get_B6DUO_ChargeInfo(int id)
         {
-            bool flag = false;
-            int num = (int)this.inPacket[5];
-            ChargeData.bWork[id] = num;
-            int num2 = 0;
-            if (num == 4)
+            bool stopped = false;
+            int state = (int)this.inPacket[5];
+            ChargeData.bWork[id] = state;
+            int error = 0;
+            if (state == 4)
             {
                 if (this.inPacket[6] > 0)
                 {
-                    num2 = (int)this.inPacket[6];
+                    error = (int)this.inPacket[6];
                 }
                 else
                 {
-                    num2 = (int)this.inPacket[7];
+                    error = (int)this.inPacket[7];
                 }
             }
             else
             {
                 this.Caps[id] = (int)this.inPacket[6] * 256 + (int)this.inPacket[7];
             }
-            if (num == 1)
+            if (state == 1)
             {
                 this.work_time[id] = (int)this.inPacket[8] * 256 + (int)this.inPacket[9];
             }
@@ -1647,16 +1637,16 @@ namespace ChargeMaster3
             this.Current[id] = (int)this.inPacket[12] * 256 + (int)this.inPacket[13];
             this.Batt_Tem[id] = (int)this.inPacket[14];
             this.Sys_Tem[id] = (int)this.inPacket[15];
-            if (num2 > 0)
+            if (error > 0)
             {
                 this.label_status[id].ForeColor = Color.Red;
-                this.label_status[id].Text = Language_String.error_str_B6DUO[num2 - 1];
-                flag = true;
+                this.label_status[id].Text = Language_String.error_str_B6DUO[error - 1];
+                stopped = true;
                 return;
             }
-            if (num == 1)
+            if (state == 1)
             {
-                flag = false;
+                stopped = false;
                 if (ChargeData.Type[id] < 4)
                 {
                     this.label_status[id].Text = Language_String.li_mode_str[ChargeData.Mode[id]];
@@ -1676,14 +1666,14 @@ namespace ChargeMaster3
             }
             else
             {
-                if (num == 3)
+                if (state == 3)
                 {
                     this.label_status[id].ForeColor = Color.Green;
                     this.label_status[id].Text = Language_String.batt_statusStr[2];
-                    flag = true;
+                    stopped = true;
                 }
             }
-            if (num <= 0 || num == 2)
+            if (state <= 0 || state == 2)
             {
                 this.label_current[id].Text = "0.0A";
             }
@@ -1695,11 +1685,9 @@ namespace ChargeMaster3
                 this.yPoint[3] = (double)this.Caps[id];
                 if (this.lastTime[id] > this.work_time[id])
                 {
-                    int[] array = this.advTime;
-                    int num3 = id;
-                    array[num3] += this.lastTime[id];
+                    this.advTime[id] += this.lastTime[id];
                 }
-                if (num == 1 && this.disTime[id] > 0)
+                if (state == 1 && this.disTime[id] > 0)
                 {
                     this.chgForm.SetPointList(id, this.disTime[id], this.yPoint);
                 }
@@ -1721,7 +1709,7 @@ namespace ChargeMaster3
                         ChargeData.vCell[id, j] = 0;
                     }
                 }
-                if (!flag)
+                if (!stopped)
                 {
                     this.disTime[id] = this.work_time[id] + this.advTime[id];
                     this.lastTime[id] = this.work_time[id];
@@ -2073,19 +2061,19 @@ namespace ChargeMaster3
         {
             WebClientPro webClientPro = new WebClientPro(30000);
             webClientPro.Timeout = 3000;
-            string text = "https://api.updates.example/api/upgrade?&app_id=" + appid.ToString() + "&debug=1&language=en&system=Android&ver=" + ver;
-            Uri address = new Uri(text);
-            string text2;
+            string url = "https://api.updates.example/api/upgrade?&app_id=" + appid.ToString() + "&debug=1&language=en&system=Android&ver=" + ver;
+            Uri address = new Uri(url);
+            string response;
             try
             {
                 webClientPro.Encoding = Encoding.UTF8;
-                text2 = webClientPro.DownloadString(address);
+                response = webClientPro.DownloadString(address);
             }
             catch (Exception)
             {
                 return;
             }
-            ProgramRoot programRoot = JsonConvert.DeserializeObject<ProgramRoot>(text2);
+            ProgramRoot programRoot = JsonConvert.DeserializeObject<ProgramRoot>(response);
             if (string.Compare(programRoot.data.ver, ver) != 1)
             {
                 return;
@@ -2139,26 +2127,26 @@ namespace ChargeMaster3
             }
             WebClientPro webClientPro = new WebClientPro(30000);
             webClientPro.Timeout = 3000;
-            string text = Settings.Default.UpgradeAddress + "?SN=" + Machine_info.machine_id + "&test=" + Settings.Default.UpdateTest;
-            Uri address = new Uri(text);
-            string text2;
+            string url = Settings.Default.UpgradeAddress + "?SN=" + Machine_info.machine_id + "&test=" + Settings.Default.UpdateTest;
+            Uri address = new Uri(url);
+            string response;
             try
             {
                 webClientPro.Encoding = Encoding.UTF8;
-                text2 = webClientPro.DownloadString(address);
+                response = webClientPro.DownloadString(address);
             }
             catch (Exception)
             {
                 return;
             }
-            if (text2 != "[]")
+            if (response != "[]")
             {
-                FirmwareRoot[] array = JsonConvert.DeserializeObject<FirmwareRoot[]>(text2);
-                for (int i = 0; i < array.Length; i++)
+                FirmwareRoot[] firmwares = JsonConvert.DeserializeObject<FirmwareRoot[]>(response);
+                for (int i = 0; i < firmwares.Length; i++)
                 {
-                    FirmwareRoot firmwareRoot = array[i];
-                    float num = (float)Convert.ToDouble(firmwareRoot.version, CultureInfo.InvariantCulture);
-                    if (num <= Machine_info.software_version)
+                    FirmwareRoot firmwareRoot = firmwares[i];
+                    float version = (float)Convert.ToDouble(firmwareRoot.version, CultureInfo.InvariantCulture);
+                    if (version <= Machine_info.software_version)
                     {
                         break;
                     }
@@ -2167,7 +2155,7 @@ namespace ChargeMaster3
                         try
                         {
                             this.label_SystemMain_MouseDown(null, null);
-                            MessageBox.Show(Language_String.sys_updata_newFirmware_str + num.ToString(), "Message");
+                            MessageBox.Show(Language_String.sys_updata_newFirmware_str + version.ToString(), "Message");
                             this.sysForm.label_Firmware.Text = Language_String.sys_updata_download_str;
                             ChargeData.isForceUpdate = true;
                             this.sysForm.button_CheckVersion.Enabled = false;
