@@ -1731,12 +1731,12 @@ namespace ChargeMaster3
             }
             this.waitAck = false;
         }
-        private void Form1_MouseDown(object sender, MouseEventArgs e)
+        private void MainWindow_MouseDown(object sender, MouseEventArgs e)
         {
             this.formPoint = base.Location;
             this.mousePoint = Control.MousePosition;
         }
-        private void Form1_MouseMove(object sender, MouseEventArgs e)
+        private void MainWindow_MouseMove(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -1864,15 +1864,15 @@ namespace ChargeMaster3
                 this.label_HelpMain.Image = Language_String.help_img_01;
             }
         }
-        private void label1_MouseEnter(object sender, EventArgs e)
+        private void label_logo_MouseEnter(object sender, EventArgs e)
         {
             this.label_logo.Image = DeviceDifferences.logoImg_02;
         }
-        private void label1_MouseLeave(object sender, EventArgs e)
+        private void label_logo_MouseLeave(object sender, EventArgs e)
         {
             this.label_logo.Image = DeviceDifferences.logoImg_01;
         }
-        private void label1_MouseDown(object sender, MouseEventArgs e)
+        private void label_logo_MouseDown(object sender, MouseEventArgs e)
         {
             this.label_logo.BorderStyle = BorderStyle.Fixed3D;
             Process.Start(DeviceDifferences.url_str);
@@ -1908,7 +1908,7 @@ namespace ChargeMaster3
         {
             this.label_HelpMain.BorderStyle = BorderStyle.None;
         }
-        private void label1_MouseUp(object sender, MouseEventArgs e)
+        private void label_logo_MouseUp(object sender, MouseEventArgs e)
         {
             this.label_logo.BorderStyle = BorderStyle.None;
         }
@@ -2411,10 +2411,10 @@ namespace ChargeMaster3
             this.label_logo.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.label_logo, "label_logo");
             this.label_logo.Name = "label_logo";
-            this.label_logo.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label1_MouseDown);
-            this.label_logo.MouseEnter += new System.EventHandler(this.label1_MouseEnter);
-            this.label_logo.MouseLeave += new System.EventHandler(this.label1_MouseLeave);
-            this.label_logo.MouseUp += new System.Windows.Forms.MouseEventHandler(this.label1_MouseUp);
+            this.label_logo.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label_logo_MouseDown);
+            this.label_logo.MouseEnter += new System.EventHandler(this.label_logo_MouseEnter);
+            this.label_logo.MouseLeave += new System.EventHandler(this.label_logo_MouseLeave);
+            this.label_logo.MouseUp += new System.Windows.Forms.MouseEventHandler(this.label_logo_MouseUp);
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             this.timer2.Tick += new System.EventHandler(this.timer2_Tick);
             resources.ApplyResources(this.label_ver, "label_ver");
@@ -2466,8 +2466,8 @@ namespace ChargeMaster3
             base.Name = "MainWindow";
             base.Opacity = 0.99;
             base.Load += new System.EventHandler(this.MainWindow_Load);
-            base.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseDown);
-            base.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseMove);
+            base.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MainWindow_MouseDown);
+            base.MouseMove += new System.Windows.Forms.MouseEventHandler(this.MainWindow_MouseMove);
             ((System.ComponentModel.ISupportInitialize)(this.product_pic)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_MachineType)).EndInit();
             base.ResumeLayout(false);
