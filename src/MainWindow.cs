@@ -757,7 +757,7 @@ namespace ChargeMaster3
                             this.set_batt_info_label(ChargeData.soldId, 1);
                             this.bfisrt_packet[ChargeData.soldId] = true;
                             this.yPoint[0] = 0.0;
-                            this.yPoint[1] = (double)this.Voltage[ChargeData.soldId] * 1.0 / 1000.0;
+                            this.yPoint[1] = this.Voltage[ChargeData.soldId] * 1.0 / 1000.0;
                         }
                         else
                         {
@@ -913,32 +913,32 @@ namespace ChargeMaster3
         }
         private void Get_BattAnalyzer_Date(int id)
         {
-            int state = (int)this.inPacket[5];
+            int state = this.inPacket[5];
             ChargeData.bWork[id] = state;
             int error = 0;
             if (state == 4)
             {
                 if (this.inPacket[6] > 0)
                 {
-                    error = (int)this.inPacket[6];
+                    error = this.inPacket[6];
                 }
                 else
                 {
-                    error = (int)this.inPacket[7];
+                    error = this.inPacket[7];
                 }
             }
             else
             {
-                this.Caps[id] = (int)this.inPacket[6] * 256 + (int)this.inPacket[7];
+                this.Caps[id] = this.inPacket[6] * 256 + this.inPacket[7];
             }
             if (state == 1)
             {
-                this.work_time[id] = (int)this.inPacket[8] * 256 + (int)this.inPacket[9];
+                this.work_time[id] = this.inPacket[8] * 256 + this.inPacket[9];
             }
-            this.Voltage[id] = (int)this.inPacket[10] * 256 + (int)this.inPacket[11];
-            this.Current[id] = (int)this.inPacket[12] * 256 + (int)this.inPacket[13];
-            this.Batt_Tem[id] = (int)this.inPacket[14];
-            this.Sys_Tem[id] = (int)this.inPacket[15];
+            this.Voltage[id] = this.inPacket[10] * 256 + this.inPacket[11];
+            this.Current[id] = this.inPacket[12] * 256 + this.inPacket[13];
+            this.Batt_Tem[id] = this.inPacket[14];
+            this.Sys_Tem[id] = this.inPacket[15];
             if (error > 0)
             {
                 this.battForm.textBox_statusStr.ForeColor = Color.Red;
@@ -979,20 +979,20 @@ namespace ChargeMaster3
             }
             else
             {
-                this.yPoint[0] = (double)this.Current[id] * 1.0 / 1000.0;
-                this.yPoint[1] = (double)this.Voltage[id] * 1.0 / 1000.0;
-                this.yPoint[2] = (double)this.Batt_Tem[id];
-                this.yPoint[3] = (double)this.Caps[id];
+                this.yPoint[0] = this.Current[id] * 1.0 / 1000.0;
+                this.yPoint[1] = this.Voltage[id] * 1.0 / 1000.0;
+                this.yPoint[2] = this.Batt_Tem[id];
+                this.yPoint[3] = this.Caps[id];
                 if (this.lastTime[id] > this.work_time[id])
                 {
                     this.advTime[id] += this.lastTime[id];
                 }
                 this.disTime[id] = this.work_time[id] + this.advTime[id];
                 this.lastTime[id] = this.work_time[id];
-                this.battForm.textBox_V.Text = ((double)this.Voltage[id] * 1.0 / 1000.0).ToString("0.00");
-                this.battForm.textBox_A.Text = ((double)this.Current[id] * 1.0 / 1000.0).ToString("0.00");
-                this.battForm.textBox_W.Text = ((double)this.Voltage[id] * 1.0 / 1000.0 * ((double)this.Current[id] * 1.0 / 1000.0)).ToString("0.00");
-                this.battForm.textBox_sec.Text = TimeSpan.FromSeconds((double)this.work_time[id]).ToString();
+                this.battForm.textBox_V.Text = (this.Voltage[id] * 1.0 / 1000.0).ToString("0.00");
+                this.battForm.textBox_A.Text = (this.Current[id] * 1.0 / 1000.0).ToString("0.00");
+                this.battForm.textBox_W.Text = (this.Voltage[id] * 1.0 / 1000.0 * (this.Current[id] * 1.0 / 1000.0)).ToString("0.00");
+                this.battForm.textBox_sec.Text = TimeSpan.FromSeconds(this.work_time[id]).ToString();
                 double[] cellVoltages = new double[6];
                 if (ChargeData.Type[id] < 4)
                 {
@@ -1012,7 +1012,7 @@ namespace ChargeMaster3
                     cellLabels[5] = this.battForm.label_C6;
                     for (int i = 0; i < 6; i++)
                     {
-                        ChargeData.vCell[id, i] = (int)this.inPacket[i * 2 + 18] * 256 + (int)this.inPacket[i * 2 + 19];
+                        ChargeData.vCell[id, i] = this.inPacket[i * 2 + 18] * 256 + this.inPacket[i * 2 + 19];
                         if (ChargeData.vCell[id, i] < 2500)
                         {
                             ChargeData.vCell[id, i] = 0;
@@ -1052,7 +1052,7 @@ namespace ChargeMaster3
                 {
                     if (ChargeData.vCell[ch, i] > 2500)
                     {
-                        this.label_slot1_cells[i].Text = Language_String.chg_cell[i] + ((double)ChargeData.vCell[ch, i] / 1000.0).ToString("0.00") + "V";
+                        this.label_slot1_cells[i].Text = Language_String.chg_cell[i] + (ChargeData.vCell[ch, i] / 1000.0).ToString("0.00") + "V";
                         this.label_slot1_cells[i].Visible = true;
                         ChargeData.cells_num++;
                     }
@@ -1069,7 +1069,7 @@ namespace ChargeMaster3
                 {
                     if (ChargeData.vCell[ch, i] > 2500)
                     {
-                        this.label_slot2_cells[i].Text = Language_String.chg_cell[i] + ((double)ChargeData.vCell[ch, i] / 1000.0).ToString("0.00") + "V";
+                        this.label_slot2_cells[i].Text = Language_String.chg_cell[i] + (ChargeData.vCell[ch, i] / 1000.0).ToString("0.00") + "V";
                         this.label_slot2_cells[i].Visible = true;
                     }
                     else
@@ -1085,7 +1085,7 @@ namespace ChargeMaster3
                 {
                     if (ChargeData.vCell[ch, i] > 2500)
                     {
-                        this.label_slot3_cells[i].Text = Language_String.chg_cell[i] + ((double)ChargeData.vCell[ch, i] / 1000.0).ToString("0.00") + "V";
+                        this.label_slot3_cells[i].Text = Language_String.chg_cell[i] + (ChargeData.vCell[ch, i] / 1000.0).ToString("0.00") + "V";
                         this.label_slot3_cells[i].Visible = true;
                     }
                     else
@@ -1101,7 +1101,7 @@ namespace ChargeMaster3
                 {
                     if (ChargeData.vCell[ch, i] > 2500)
                     {
-                        this.label_slot4_cells[i].Text = Language_String.chg_cell[i] + ((double)ChargeData.vCell[ch, i] / 1000.0).ToString("0.00") + "V";
+                        this.label_slot4_cells[i].Text = Language_String.chg_cell[i] + (ChargeData.vCell[ch, i] / 1000.0).ToString("0.00") + "V";
                         this.label_slot4_cells[i].Visible = true;
                     }
                     else
@@ -1137,20 +1137,20 @@ namespace ChargeMaster3
             }
             if (DeviceDifferences.Discharge_Diver && (this.inPacket[11] != 0 || this.inPacket[12] != 0))
             {
-                Machine_info.Discharge_version = (float)this.inPacket[11] * 1f + (float)this.inPacket[12] * 1f / 100f;
+                Machine_info.Discharge_version = this.inPacket[11] + this.inPacket[12] / 100f;
                 this.sysForm.label_Discharger_Ver.Text = Machine_info.Discharge_version.ToString("0.00");
             }
         }
         private void Get_System_Data(int i)
         {
-            ChargeData.Sys_RestTime[i] = (int)this.inPacket[5];
-            ChargeData.Sys_bTimeCut[i] = (int)this.inPacket[6];
-            ChargeData.Sys_CutTime[i] = (int)this.inPacket[7] * 256 + (int)this.inPacket[8];
-            ChargeData.Sys_bCapCut[i] = (int)this.inPacket[9];
-            ChargeData.Sys_CutCap[i] = (int)this.inPacket[10] * 256 + (int)this.inPacket[11];
-            ChargeData.Sys_bKeyBeep[i] = (int)this.inPacket[12];
-            ChargeData.Sys_bBuzzer[i] = (int)this.inPacket[13];
-            ChargeData.Sys_DC_Min[i] = (int)this.inPacket[14] * 256 + (int)this.inPacket[15];
+            ChargeData.Sys_RestTime[i] = this.inPacket[5];
+            ChargeData.Sys_bTimeCut[i] = this.inPacket[6];
+            ChargeData.Sys_CutTime[i] = this.inPacket[7] * 256 + this.inPacket[8];
+            ChargeData.Sys_bCapCut[i] = this.inPacket[9];
+            ChargeData.Sys_CutCap[i] = this.inPacket[10] * 256 + this.inPacket[11];
+            ChargeData.Sys_bKeyBeep[i] = this.inPacket[12];
+            ChargeData.Sys_bBuzzer[i] = this.inPacket[13];
+            ChargeData.Sys_DC_Min[i] = this.inPacket[14] * 256 + this.inPacket[15];
             if (this.inPacket[16] == 1)
             {
                 this.SetExternalImage(true);
@@ -1166,9 +1166,9 @@ namespace ChargeMaster3
             }
             else
             {
-                ChargeData.Sys_CutTem[i] = (int)this.inPacket[18];
+                ChargeData.Sys_CutTem[i] = this.inPacket[18];
             }
-            this.Voltage[i] = (int)this.inPacket[19] * 256 + (int)this.inPacket[20];
+            this.Voltage[i] = this.inPacket[19] * 256 + this.inPacket[20];
             if (ChargeData.Type[0] < 4 && ChargeData.Mode[0] == 4 && i > 0)
             {
                 this.label_voltage[i].Text = "0.00V";
@@ -1176,7 +1176,7 @@ namespace ChargeMaster3
             }
             else
             {
-                this.label_voltage[i].Text = ((double)this.Voltage[i] * 1.0 / 1000.0).ToString("0.00") + "V";
+                this.label_voltage[i].Text = (this.Voltage[i] * 1.0 / 1000.0).ToString("0.00") + "V";
                 if (this.Voltage[i] < 500)
                 {
                     this.label_voltage[i].ForeColor = Color.Gray;
@@ -1194,7 +1194,7 @@ namespace ChargeMaster3
             if (external)
             {
                 ChargeData.external_Discharge = true;
-                this.battForm.numericUpDown_Current.Maximum = (decimal)(DeviceDifferences.external_disCharge_current_max / 1000);
+                this.battForm.numericUpDown_Current.Maximum = DeviceDifferences.external_disCharge_current_max / 1000;
                 string core_type = Machine_info.core_type;
                 if (!(core_type == "100182"))
                 {
@@ -1255,7 +1255,7 @@ namespace ChargeMaster3
             }
             ChargeData.disCharge_name = "";
             ChargeData.external_Discharge = false;
-            this.battForm.numericUpDown_Current.Maximum = (decimal)(DeviceDifferences.disCharge_current_max / 1000);
+            this.battForm.numericUpDown_Current.Maximum = DeviceDifferences.disCharge_current_max / 1000;
             this.sysForm.label_Discharger_Ver.Text = "0.00";
             if (Machine_info.core_type == "100182")
             {
@@ -1314,14 +1314,14 @@ namespace ChargeMaster3
             byte checksum = 0;
             string machineId = "";
             Machine_info.core_type = Encoding.ASCII.GetString(this.inPacket, 6, 6);
-            Machine_info.upgrade_type = (int)this.inPacket[12];
+            Machine_info.upgrade_type = this.inPacket[12];
             Machine_info.is_encrypt = (this.inPacket[13] == 1);
-            Machine_info.customer_id = (int)this.inPacket[14] * 256 + (int)this.inPacket[15];
-            Machine_info.language_id = (int)this.inPacket[16];
+            Machine_info.customer_id = this.inPacket[14] * 256 + this.inPacket[15];
+            Machine_info.language_id = this.inPacket[16];
             Machine_info.software_version = this.inPacket[17] + this.inPacket[18] / 100f;
-            Machine_info.hardware_version = (int)this.inPacket[19];
-            Machine_info.reserved = (int)this.inPacket[20];
-            Machine_info.checksum = (int)this.inPacket[21];
+            Machine_info.hardware_version = this.inPacket[19];
+            Machine_info.reserved = this.inPacket[20];
+            Machine_info.checksum = this.inPacket[21];
             for (int i = 6; i < 21; i++)
             {
                 machineId += this.inPacket[i].ToString("x2");
@@ -1374,8 +1374,8 @@ namespace ChargeMaster3
                     break;
             }
             this.sysForm.numeric_cuttem.Enabled = DeviceDifferences.overheat_protection;
-            this.sysForm.numeric_cuttem.Minimum = (decimal)DeviceDifferences.overheat_protection_zoom[0];
-            this.sysForm.numeric_cuttem.Maximum = (decimal)DeviceDifferences.overheat_protection_zoom[1];
+            this.sysForm.numeric_cuttem.Minimum = DeviceDifferences.overheat_protection_zoom[0];
+            this.sysForm.numeric_cuttem.Maximum = DeviceDifferences.overheat_protection_zoom[1];
         }
         public void Show_BatteryAnalyzer()
         {
@@ -1611,32 +1611,32 @@ namespace ChargeMaster3
         private void Get_B6DUO_ChargeInfo(int id)
         {
             bool stopped = false;
-            int state = (int)this.inPacket[5];
+            int state = this.inPacket[5];
             ChargeData.bWork[id] = state;
             int error = 0;
             if (state == 4)
             {
                 if (this.inPacket[6] > 0)
                 {
-                    error = (int)this.inPacket[6];
+                    error = this.inPacket[6];
                 }
                 else
                 {
-                    error = (int)this.inPacket[7];
+                    error = this.inPacket[7];
                 }
             }
             else
             {
-                this.Caps[id] = (int)this.inPacket[6] * 256 + (int)this.inPacket[7];
+                this.Caps[id] = this.inPacket[6] * 256 + this.inPacket[7];
             }
             if (state == 1)
             {
-                this.work_time[id] = (int)this.inPacket[8] * 256 + (int)this.inPacket[9];
+                this.work_time[id] = this.inPacket[8] * 256 + this.inPacket[9];
             }
-            this.Voltage[id] = (int)this.inPacket[10] * 256 + (int)this.inPacket[11];
-            this.Current[id] = (int)this.inPacket[12] * 256 + (int)this.inPacket[13];
-            this.Batt_Tem[id] = (int)this.inPacket[14];
-            this.Sys_Tem[id] = (int)this.inPacket[15];
+            this.Voltage[id] = this.inPacket[10] * 256 + this.inPacket[11];
+            this.Current[id] = this.inPacket[12] * 256 + this.inPacket[13];
+            this.Batt_Tem[id] = this.inPacket[14];
+            this.Sys_Tem[id] = this.inPacket[15];
             if (error > 0)
             {
                 this.label_status[id].ForeColor = Color.Red;
@@ -1679,10 +1679,10 @@ namespace ChargeMaster3
             }
             else
             {
-                this.yPoint[0] = (double)this.Current[id] * 1.0 / 1000.0;
-                this.yPoint[1] = (double)this.Voltage[id] * 1.0 / 1000.0;
-                this.yPoint[2] = (double)this.Batt_Tem[id];
-                this.yPoint[3] = (double)this.Caps[id];
+                this.yPoint[0] = this.Current[id] * 1.0 / 1000.0;
+                this.yPoint[1] = this.Voltage[id] * 1.0 / 1000.0;
+                this.yPoint[2] = this.Batt_Tem[id];
+                this.yPoint[3] = this.Caps[id];
                 if (this.lastTime[id] > this.work_time[id])
                 {
                     this.advTime[id] += this.lastTime[id];
@@ -1695,7 +1695,7 @@ namespace ChargeMaster3
                 {
                     for (int i = 0; i < 6; i++)
                     {
-                        ChargeData.vCell[id, i] = (int)this.inPacket[i * 2 + 18] * 256 + (int)this.inPacket[i * 2 + 19];
+                        ChargeData.vCell[id, i] = this.inPacket[i * 2 + 18] * 256 + this.inPacket[i * 2 + 19];
                         if (ChargeData.vCell[id, i] < 2500)
                         {
                             ChargeData.vCell[id, i] = 0;
@@ -1713,7 +1713,7 @@ namespace ChargeMaster3
                 {
                     this.disTime[id] = this.work_time[id] + this.advTime[id];
                     this.lastTime[id] = this.work_time[id];
-                    this.label_time[id].Text = TimeSpan.FromSeconds((double)this.work_time[id]).ToString();
+                    this.label_time[id].Text = TimeSpan.FromSeconds(this.work_time[id]).ToString();
                     this.label_current[id].Text = ((double)(this.Current[id] / 10) / 100.0).ToString("0.00") + "A";
                     this.label_voltage[id].Text = ((double)(this.Voltage[id] / 10) / 100.0).ToString("0.00") + "V";
                     this.label_wattage[id].Text = ((double)(this.Current[id] * this.Voltage[id] / 1000 / 10) / 100.0).ToString("0.00") + "W";
