@@ -58,7 +58,7 @@ namespace ChargeMaster3
         /// <summary>
         /// True until the zero point of a capacity or energy graph has been plotted.
         /// </summary>
-        private bool flag = true;
+        private bool zeroPointPending = true;
         /// <summary>
         /// Print paging state, kept across PrintPage calls.
         /// </summary>
@@ -359,7 +359,7 @@ namespace ChargeMaster3
         /// <summary>
         /// 启动任务运行结束窗口
         /// </summary>
-        public void EedForm_Show()
+        public void EndForm_Show()
         {
             /* ***************************************
             * 设置EndForm中的信息
@@ -404,20 +404,20 @@ namespace ChargeMaster3
             // settings are for.
             ChargeData.StopCharge = true;
 
-            int i = 0;
-            ChargeData.soldId = i;
+            int slot = 0;
+            ChargeData.soldId = slot;
 
             /* ***************************************
             * 正在测试时停止测试，否则开始新的测试
             * **************************************/
-            if (ChargeData.bcharge[i] == true)
+            if (ChargeData.bcharge[slot] == true)
             {
-                ChargeData.bcharge[i] = false;
+                ChargeData.bcharge[slot] = false;
                 // The end form appears only when the status text is the second or third status
                 // string.
                 if (textBox_statusStr.Text == Language_String.batt_statusStr[1] || textBox_statusStr.Text == Language_String.batt_statusStr[2])
                 {
-                    EedForm_Show();
+                    EndForm_Show();
                 }
                 changeState(false);
 
@@ -469,7 +469,7 @@ namespace ChargeMaster3
                 ChargeData.StartCharge = true;
                 SleepControl(true);
 
-                ChargeData.bcharge[i] = true;
+                ChargeData.bcharge[slot] = true;
                 ChargeData.wh[0] = 0;
                 ChargeData.wh[1] = 0;
                 ChargeData.last_time[0] = 0;
@@ -726,15 +726,15 @@ namespace ChargeMaster3
                                 list_chart[work_char].ChartAreas[0].AxisX.ScaleView.Size = mAh * 1.2;
                             }
                         }
-                        // A zero-capacity sample is plotted only once per test, gated by flag.
+                        // A zero-capacity sample is plotted only once per test, gated by zeroPointPending.
                         // Later zero samples are skipped.
                         if (mAh == 0)
                         {
-                            if (flag == true)
+                            if (zeroPointPending == true)
                             {
                                 list_chart[work_char].ChartAreas[0].AxisX.LabelStyle.Format = "F0";
                                 list_chart[work_char].Series[list_chart[work_char].Series.Count - 1].Points.AddXY(mAh, Math.Round(voltage, 2));
-                                flag = false;
+                                zeroPointPending = false;
                             }
                         }
                         else
@@ -754,11 +754,11 @@ namespace ChargeMaster3
                             // return skips the AddXY below for every zero sample.
                             if (Math.Round(ChargeData.wh[id], 3) == 0)
                             {
-                                if (flag == true)
+                                if (zeroPointPending == true)
                                 {
                                     list_chart[work_char].ChartAreas[0].AxisX.LabelStyle.Format = "F0";
                                     list_chart[work_char].Series[list_chart[work_char].Series.Count - 1].Points.AddXY(Math.Round(ChargeData.wh[id], 3), Math.Round(voltage, 2));
-                                    flag = false;
+                                    zeroPointPending = false;
                                 }
                                 return;
                             }
@@ -898,18 +898,18 @@ namespace ChargeMaster3
                     {
                         try
                         {
-                            string a = "";
+                            string xmlPath = "";
                             /* ************************************************
                              * 没有文件路径时，路径显示为空
                             * ***********************************************/
                             if (list_xml_path.Count > 0)
                             {
-                                a = list_xml_path[tabControl1.SelectedIndex];
+                                xmlPath = list_xml_path[tabControl1.SelectedIndex];
                             }
 
                             // Any lookup that falls out of range is swallowed, and the point then
                             // shows no tooltip.
-                            e.Text = string.Format(a + "\r\n"
+                            e.Text = string.Format(xmlPath + "\r\n"
                                  + e.HitTestResult.Series.Name + "\r\n"
                                  + Language_String.batt_series_info_item_str[0] + ":{0}s;\r\n"
                                  + Language_String.batt_series_info_item_str[1] + ":{1}V;\r\n"
@@ -1043,7 +1043,7 @@ namespace ChargeMaster3
                 }
                 // Re-arms the one-time zero point for the new test. pictureBox_start_Click
                 // toggles, so it starts a run only when none is active.
-                flag = true;
+                zeroPointPending = true;
                 pictureBox_start_Click(null, null);
                 ChargeData.is_new_page = false;
                 WriteLog("New Test");
@@ -1071,11 +1071,11 @@ namespace ChargeMaster3
             tp.UseVisualStyleBackColor = true;
             
             /**************************** 添加一个Chart *************************/
-            Chart series = new Chart();
+            Chart chart = new Chart();
             // The chart must be the page's first control, because it is read back through
             // Controls[0]. list_chart, list_xml_path and list_isOver stay indexed like the tabs.
-            series = AddChart();
-            tp.Controls.Add(series);
+            chart = AddChart();
+            tp.Controls.Add(chart);
             tabControl1.TabPages.Add(tp);
             tabControl1.SelectedIndex = tabControl1.TabPages.Count - 1;
             list_chart.Add((Chart)tabControl1.SelectedTab.Controls[0]);
@@ -1733,7 +1733,7 @@ namespace ChargeMaster3
                 ChargeData.wh[1] = 0;
                 ChargeData.last_time[0] = 0;
                 ChargeData.last_time[1] = 0;
-                flag = true;
+                zeroPointPending = true;
                 list_chart[select_chart].Series.Add(nodeList[i].Name);
                 list_chart[select_chart].Series[list_chart[select_chart].Series.Count - 1].ChartType = SeriesChartType.Line;
                 list_chart[select_chart].Series[list_chart[select_chart].Series.Count - 1].Color = list_color[list_chart[select_chart].Series.Count - 1];
@@ -2111,7 +2111,7 @@ namespace ChargeMaster3
                 int time = 0;
                 string ah = "";
                 string wh = "";
-                string time1 = "";
+                string startTime = "";
                 string batt_current = "";
                 int last_pont = 0;
                 if (list_isOver[select_chart] && i < list_all_chart_series_info[select_chart].Count)
@@ -2120,7 +2120,7 @@ namespace ChargeMaster3
                     time = Convert.ToInt32(list_all_chart_series_info[select_chart][i][last_pont][0]);
                     ah = list_all_chart_series_info[select_chart][i][last_pont][3].ToString();
                     wh = list_all_chart_series_info[select_chart][i][last_pont][4].ToString("F3");
-                    time1 = list_all_chart_battset_info[select_chart][i][0];
+                    startTime = list_all_chart_battset_info[select_chart][i][0];
                     batt_current = list_all_chart_battset_info[select_chart][i][2];
                 }
                 else
@@ -2131,7 +2131,7 @@ namespace ChargeMaster3
                     time = Convert.ToInt32(list_chart_series_info[k][last_pont][0]);
                     ah = list_chart_series_info[k][last_pont][3].ToString();
                     wh = list_chart_series_info[k][last_pont][4].ToString("F3");
-                    time1 = list_chart_battset_info[k][0];
+                    startTime = list_chart_battset_info[k][0];
                     batt_current = list_chart_battset_info[k][2];
                 }
                 int Count = list_chart[select_chart].Series[i].Points.Count - 1;
@@ -2140,7 +2140,7 @@ namespace ChargeMaster3
                 //添加曲线名称
                 e.Graphics.DrawString(Language_String.batt_print_info[0] + list_chart[select_chart].Series[i].Name, seriesFont, Brushes.Black, x, y);
                 y = y + 30;
-                e.Graphics.DrawString(Language_String.batt_print_info[1] + time1, infoFont, Brushes.Black, x, y);
+                e.Graphics.DrawString(Language_String.batt_print_info[1] + startTime, infoFont, Brushes.Black, x, y);
                 y = y + 25;
                 e.Graphics.DrawString(Language_String.batt_print_info[2] + batt_current + "A", infoFont, Brushes.Black, x, y);
                 y = y + 25;

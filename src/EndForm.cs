@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace ChargeMaster3
 {
     /// <summary>
-    /// The summary shown when a test ends: BatteryAnalyzer.EedForm_Show fills the time, mAh and
+    /// The summary shown when a test ends: BatteryAnalyzer.EndForm_Show fills the time, mAh and
     /// Wh boxes.
     /// </summary>
     public partial class EndForm : Form
