@@ -388,15 +388,15 @@ namespace ChargeMaster3
                     }
                     break;
                 case 1:
-                    foreach (DataPoint point2 in points)
+                    foreach (DataPoint point in points)
                     {
-                        if (point2.YValues[0] > chart2_Y_max)
+                        if (point.YValues[0] > chart2_Y_max)
                         {
-                            chart2_Y_max = point2.YValues[0];
+                            chart2_Y_max = point.YValues[0];
                         }
-                        if (point2.YValues[0] < chart2_Y_mini)
+                        if (point.YValues[0] < chart2_Y_mini)
                         {
-                            chart2_Y_mini = point2.YValues[0];
+                            chart2_Y_mini = point.YValues[0];
                         }
                     }
                     chart2.ChartAreas[0].AxisY.Maximum = chart2_Y_max + 0.25;
@@ -410,15 +410,15 @@ namespace ChargeMaster3
                     }
                     break;
                 case 2:
-                    foreach (DataPoint point3 in points)
+                    foreach (DataPoint point in points)
                     {
-                        if (point3.YValues[0] > chart3_Y_max)
+                        if (point.YValues[0] > chart3_Y_max)
                         {
-                            chart3_Y_max = point3.YValues[0];
+                            chart3_Y_max = point.YValues[0];
                         }
-                        if (point3.YValues[0] < chart3_Y_mini)
+                        if (point.YValues[0] < chart3_Y_mini)
                         {
-                            chart3_Y_mini = point3.YValues[0];
+                            chart3_Y_mini = point.YValues[0];
                         }
                     }
                     chart3.ChartAreas[0].AxisY.Maximum = chart3_Y_max + 0.25;
@@ -432,15 +432,15 @@ namespace ChargeMaster3
                     }
                     break;
                 case 3:
-                    foreach (DataPoint point4 in points)
+                    foreach (DataPoint point in points)
                     {
-                        if (point4.YValues[0] > chart4_Y_max)
+                        if (point.YValues[0] > chart4_Y_max)
                         {
-                            chart4_Y_max = point4.YValues[0];
+                            chart4_Y_max = point.YValues[0];
                         }
-                        if (point4.YValues[0] < chart4_Y_mini)
+                        if (point.YValues[0] < chart4_Y_mini)
                         {
-                            chart4_Y_mini = point4.YValues[0];
+                            chart4_Y_mini = point.YValues[0];
                         }
                     }
                     chart4.ChartAreas[0].AxisY.Maximum = chart4_Y_max + 0.25;
@@ -458,14 +458,14 @@ namespace ChargeMaster3
 
         public static bool Delay(int delayTime)
         {
-            DateTime now = DateTime.Now;
-            int num;
+            DateTime start = DateTime.Now;
+            int seconds;
             do
             {
-                num = (DateTime.Now - now).Seconds;
+                seconds = (DateTime.Now - start).Seconds;
                 Application.DoEvents();
             }
-            while (num < delayTime);
+            while (seconds < delayTime);
             return true;
         }
 
@@ -535,8 +535,7 @@ namespace ChargeMaster3
         public void update_setting_button(int slot)
         {
             Button button = button1;
-            string empty = "";
-            empty = ((ChargeData.Type[slot] >= 4) ? ((ChargeData.Type[slot] >= 6) ? Language_String.pb_mode_str[ChargeData.Mode[slot]] : Language_String.ni_mode_str[ChargeData.Mode[slot]]) : Language_String.li_mode_str[ChargeData.Mode[slot]]);
+            string modeName = ((ChargeData.Type[slot] >= 4) ? ((ChargeData.Type[slot] >= 6) ? Language_String.pb_mode_str[ChargeData.Mode[slot]] : Language_String.ni_mode_str[ChargeData.Mode[slot]]) : Language_String.li_mode_str[ChargeData.Mode[slot]]);
             switch (slot)
             {
                 case 0:
@@ -563,7 +562,7 @@ namespace ChargeMaster3
             {
                 ChargeData.Cur[slot] = DeviceDifferences.charge_current_max;
             }
-            button.Text = Language_String.batt_type[ChargeData.Type[slot]] + " " + ChargeData.Cells[slot] + "S\n" + empty + "\nC: " + (ChargeData.Cur[slot] / 1000f).ToString("0.0") + "A\nD: " + (ChargeData.dCur[slot] / 1000f).ToString("0.0") + "A";
+            button.Text = Language_String.batt_type[ChargeData.Type[slot]] + " " + ChargeData.Cells[slot] + "S\n" + modeName + "\nC: " + (ChargeData.Cur[slot] / 1000f).ToString("0.0") + "A\nD: " + (ChargeData.dCur[slot] / 1000f).ToString("0.0") + "A";
         }
 
         private void button1_Click(object sender, EventArgs e)
