@@ -30,13 +30,13 @@ namespace ChargeMaster3
             this.label_Firmware.Refresh();
             WebClientPro webClientPro = new WebClientPro(3000);
             webClientPro.Encoding = Encoding.UTF8;
-            FirmwareRoot[] array;
-            float num;
+            FirmwareRoot[] firmwares;
+            float version;
             try
             {
-                string text = webClientPro.DownloadString(new Uri(Settings.Default.UpgradeAddress + "?SN=" + Machine_info.machine_id + "&test=" + Settings.Default.UpdateTest));
-                array = JsonConvert.DeserializeObject<FirmwareRoot[]>(text);
-                num = array.Length > 0 ? (float)Convert.ToDouble(array[0].version, CultureInfo.InvariantCulture) : 0f;
+                string response = webClientPro.DownloadString(new Uri(Settings.Default.UpgradeAddress + "?SN=" + Machine_info.machine_id + "&test=" + Settings.Default.UpdateTest));
+                firmwares = JsonConvert.DeserializeObject<FirmwareRoot[]>(response);
+                version = firmwares.Length > 0 ? (float)Convert.ToDouble(firmwares[0].version, CultureInfo.InvariantCulture) : 0f;
             }
             catch (Exception)
             {
@@ -44,7 +44,7 @@ namespace ChargeMaster3
                 return;
             }
             // The list is newest first.
-            if (num <= Machine_info.software_version)
+            if (version <= Machine_info.software_version)
             {
                 this.label_Firmware.Text = Language_String.sys_updata_updated_str;
                 return;
@@ -63,10 +63,10 @@ namespace ChargeMaster3
                 }
                 else
                 {
-                    this.label_Firmware.Text = Language_String.sys_updata_newFirmware_str + num.ToString();
+                    this.label_Firmware.Text = Language_String.sys_updata_newFirmware_str + version.ToString();
                 }
             };
-            webClientPro.DownloadFileAsync(new Uri(array[0].download_url), ChargeData.hexPath);
+            webClientPro.DownloadFileAsync(new Uri(firmwares[0].download_url), ChargeData.hexPath);
         }
 
         private void button_Updata_Click(object sender, EventArgs e)
