@@ -15,7 +15,7 @@ using Xunit;
 namespace ChargeMaster3.Tests
 {
     /// <summary>
-    /// The Battery Analyzer's file jobs: Save, Save As, Open, Close, Delete File, Rename File,
+    /// The Battery Analyzer's file commands: Save, Save As, Open, Close, Delete File, Rename File,
     /// Export Test and the printed pages, on runs recorded the way MainWindow records them (New
     /// Test or Append Test, one SetPointList per sample, then the Stop button).
     /// </summary>

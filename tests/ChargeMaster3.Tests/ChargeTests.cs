@@ -61,7 +61,7 @@ namespace ChargeMaster3.Tests
             Assert.Equal("NiMH 8S\nCycle_D_C\nC: 2.0A\nD: 1.0A", this.Charge.button1.Text);
 
             this.Charge.button_1Start.PerformClick();
-            byte[] start = ConnectionTests.Sent(this.window, 5);
+            byte[] start = ConnectionTests.Sent(this.window, MainWindow.CMD_PHONE_TO_MCU_START_CHARGER);
             // type, cells, mode NIMH_TYPE_MATCH[3], 2.0 A and 1.0 A in 0.1 A, cycle count
             Assert.Equal(new byte[] { 1, 4, 8, 4, 20, 10 }, start.Skip(4).Take(6).ToArray());
             Assert.Equal(3, start[15]);
@@ -70,7 +70,7 @@ namespace ChargeMaster3.Tests
             Assert.False(this.Charge.button1.Enabled);
 
             this.Charge.button_1Start.PerformClick();
-            Assert.Equal(1, ConnectionTests.Sent(this.window, 254)[4]);
+            Assert.Equal(1, ConnectionTests.Sent(this.window, MainWindow.CMD_PHONE_TO_MCU_STOP_CHARGER)[4]);
             Assert.Equal(Language_String.chg_start_str, this.Charge.button_1Start.Text);
         }
 

@@ -105,7 +105,7 @@ namespace ChargeMaster3.Tests
             {
                 lock (packets)
                 {
-                    if (a.data[3] == 96)
+                    if (a.data[3] == MainWindow.CMD_USB_UPDATE)
                     {
                         packets.Add(a.data);
                     }

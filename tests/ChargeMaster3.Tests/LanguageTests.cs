@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
@@ -16,22 +15,12 @@ namespace ChargeMaster3.Tests
         public LanguageTests()
         {
             this.language = SavedLanguage;
-            // Mono's Save writes the settings not assigned in this process as empty.
-            foreach (SettingsProperty property in Settings.Properties)
-            {
-                Settings[property.Name] = Settings[property.Name];
-            }
-        }
-
-        private static ApplicationSettingsBase Settings
-        {
-            get { return Ui.Get<ApplicationSettingsBase>(typeof(MainWindow).Assembly.GetType("ChargeMaster3.Properties.Settings"), "Default"); }
         }
 
         private static string SavedLanguage
         {
-            get { return (string)Settings["DefaultLanguage"]; }
-            set { Settings["DefaultLanguage"] = value; }
+            get { return (string)Ui.Settings["DefaultLanguage"]; }
+            set { Ui.Settings["DefaultLanguage"] = value; }
         }
 
         private void Start()
@@ -56,7 +45,7 @@ namespace ChargeMaster3.Tests
             Language_String.setLanguageFlag = false;
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
             SavedLanguage = this.language;
-            Settings.Save();
+            Ui.Settings.Save();
         }
 
         [Fact]

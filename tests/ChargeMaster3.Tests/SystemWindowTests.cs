@@ -75,7 +75,7 @@ namespace ChargeMaster3.Tests
             Assert.True(Ui.Pump(() => !this.window.waitAck));
             this.SysForm.button_1SendTodevice.PerformClick();
 
-            byte[] packet = ConnectionTests.Sent(this.window, 17);
+            byte[] packet = ConnectionTests.Sent(this.window, MainWindow.CMD_PHONE_TO_MCU_SYSTEM_SET_SAVE);
             // port B; key buzzer, system buzzer, capacity limit, time limit; 8000 mAh; 200 min;
             // 50 degrees; 20 min; 12000 mV
             Assert.Equal(new byte[] { 2, 0, 1, 0, 1, 0x1f, 0x40, 0, 200, 50, 20, 0x2e, 0xe0 }, packet.Skip(4).Take(13).ToArray());
@@ -107,7 +107,7 @@ namespace ChargeMaster3.Tests
             Ui.Call(this.window, "label_ChargeMain_MouseDown", null, null);
             Assert.True(Ui.Pump(() => this.window.chgForm.button_1Start.Enabled));
             this.window.chgForm.button_1Start.PerformClick();
-            byte[] packet = ConnectionTests.Sent(this.window, 5);
+            byte[] packet = ConnectionTests.Sent(this.window, MainWindow.CMD_PHONE_TO_MCU_START_CHARGER);
             // discharge end 3250 mV, charge end 4210 mV
             Assert.Equal(new byte[] { 0x0c, 0xb2, 0x10, 0x72 }, packet.Skip(10).Take(4).ToArray());
         }

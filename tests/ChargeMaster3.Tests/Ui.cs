@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -82,7 +83,7 @@ namespace ChargeMaster3.Tests
             dialogTimer.Interval = 50;
             dialogTimer.Tick += delegate
             {
-                foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+                foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
                 {
                     if (!form.Modal || !form.Visible)
                     {
@@ -100,14 +101,6 @@ namespace ChargeMaster3.Tests
                 }
             };
             dialogTimer.Start();
-        }
-
-        private static IEnumerable<Form> Cast(this FormCollection forms)
-        {
-            foreach (Form form in forms)
-            {
-                yield return form;
-            }
         }
     }
 
