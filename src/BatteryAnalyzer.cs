@@ -1071,10 +1071,9 @@ namespace ChargeMaster3
             tp.UseVisualStyleBackColor = true;
             
             /**************************** 添加一个Chart *************************/
-            Chart chart = new Chart();
             // The chart must be the page's first control, because it is read back through
             // Controls[0]. list_chart, list_xml_path and list_isOver stay indexed like the tabs.
-            chart = AddChart();
+            Chart chart = AddChart();
             tp.Controls.Add(chart);
             tabControl1.TabPages.Add(tp);
             tabControl1.SelectedIndex = tabControl1.TabPages.Count - 1;
