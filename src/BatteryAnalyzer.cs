@@ -1457,8 +1457,7 @@ namespace ChargeMaster3
                     /* ***********************************
                     * 将time voltage等数据以逗号分隔存储
                     * **********************************/
-                    CreateNode(xmlDoc, node_p, "item", list_all_chart_series_info[select_chart][i][j][0].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][1].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][2].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][3].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][4].ToString(CultureInfo.InvariantCulture) + "," +
-                        list_all_chart_series_info[select_chart][i][j][5].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][6].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][7].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][8].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][9].ToString(CultureInfo.InvariantCulture) + "," + list_all_chart_series_info[select_chart][i][j][10].ToString(CultureInfo.InvariantCulture));
+                    CreateNode(xmlDoc, node_p, "item", string.Join(",", Array.ConvertAll(list_all_chart_series_info[select_chart][i][j], value => value.ToString(CultureInfo.InvariantCulture))));
                 }
                 A_test.AppendChild(node_p);
             }
