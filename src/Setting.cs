@@ -68,7 +68,8 @@ namespace ChargeMaster3
             ChargeData.RPeak_Count[slot] = (int)this.numericUpDown_RepeakCount.Value;
         }
 
-        private static void SetValue(NumericUpDown box, decimal value)
+        /// <summary>Sets the box to value, kept within the box's Minimum and Maximum.</summary>
+        internal static void SetValue(NumericUpDown box, decimal value)
         {
             box.Value = Math.Max(box.Minimum, Math.Min(box.Maximum, value));
         }

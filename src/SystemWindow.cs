@@ -26,11 +26,6 @@ namespace ChargeMaster3
             this.comboBox_LanguageSelect.SelectedIndex = Array.IndexOf(SystemWindow.languages, Language_String.CurrentSelectedLanguage);
         }
 
-        private static decimal Limit(NumericUpDown box, decimal value)
-        {
-            return Math.Max(box.Minimum, Math.Min(box.Maximum, value));
-        }
-
         /// <summary>Shows the system settings of port slot as read from the device (command 90).</summary>
         public void init_system_control_data(int slot)
         {
@@ -39,12 +34,12 @@ namespace ChargeMaster3
             this.numeric_dcmin.Minimum = DeviceDifferences.DC_Input_Low_Cut_mini;
             this.numeric_dcmin.Maximum = DeviceDifferences.DC_Input_Low_Cut_max;
             this.check_cuttime.Checked = ChargeData.Sys_bTimeCut[slot] != 0;
-            this.numeric_cuttime.Value = SystemWindow.Limit(this.numeric_cuttime, ChargeData.Sys_CutTime[slot]);
+            Setting.SetValue(this.numeric_cuttime, ChargeData.Sys_CutTime[slot]);
             this.check_cutcaps.Checked = ChargeData.Sys_bCapCut[slot] != 0;
-            this.numeric_cutcaps.Value = SystemWindow.Limit(this.numeric_cutcaps, ChargeData.Sys_CutCap[slot]);
-            this.numeric_cuttem.Value = SystemWindow.Limit(this.numeric_cuttem, ChargeData.Sys_CutTem[slot]);
-            this.numeric_resttime.Value = SystemWindow.Limit(this.numeric_resttime, ChargeData.Sys_RestTime[slot]);
-            this.numeric_dcmin.Value = SystemWindow.Limit(this.numeric_dcmin, ChargeData.Sys_DC_Min[slot] / 1000m);
+            Setting.SetValue(this.numeric_cutcaps, ChargeData.Sys_CutCap[slot]);
+            Setting.SetValue(this.numeric_cuttem, ChargeData.Sys_CutTem[slot]);
+            Setting.SetValue(this.numeric_resttime, ChargeData.Sys_RestTime[slot]);
+            Setting.SetValue(this.numeric_dcmin, ChargeData.Sys_DC_Min[slot] / 1000m);
             this.check_keybuzzer.Checked = ChargeData.Sys_bKeyBeep[slot] != 0;
             this.check_sysbuzzer.Checked = ChargeData.Sys_bBuzzer[slot] != 0;
         }
@@ -103,8 +98,8 @@ namespace ChargeMaster3
             this.numeric_trickle.Maximum = DeviceDifferences.trickle_max;
             this.numeric_trickle.Minimum = DeviceDifferences.trickle_mini;
             this.numeric_trickle.Increment = DeviceDifferences.trickle_step;
-            ChargeData.advTrick = (int)SystemWindow.Limit(this.numeric_trickle, ChargeData.advTrick);
-            this.numeric_trickle.Value = ChargeData.advTrick;
+            Setting.SetValue(this.numeric_trickle, ChargeData.advTrick);
+            ChargeData.advTrick = (int)this.numeric_trickle.Value;
             this.numeric_trickle.Enabled = DeviceDifferences.trickle_flag;
             this.combo_cyclemode.SelectedIndex = ChargeData.advCycway;
             this.loading = false;
