@@ -2127,8 +2127,7 @@ namespace ChargeMaster3
             }
             WebClientPro webClientPro = new WebClientPro(30000);
             webClientPro.Timeout = 3000;
-            string url = Settings.Default.UpgradeAddress + "?SN=" + Machine_info.machine_id + "&test=" + Settings.Default.UpdateTest;
-            Uri address = new Uri(url);
+            Uri address = SystemWindow.FirmwareListAddress();
             string response;
             try
             {

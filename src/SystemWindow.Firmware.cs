@@ -19,6 +19,12 @@ namespace ChargeMaster3
         /// <summary>How long the update waits for the device's reply to one packet.</summary>
         private const int ReplyTimeout = 3000;
 
+        /// <summary>The upgrade server's firmware list for the connected charger, newest first.</summary>
+        public static Uri FirmwareListAddress()
+        {
+            return new Uri(Settings.Default.UpgradeAddress + "?SN=" + Machine_info.machine_id + "&test=" + Settings.Default.UpdateTest);
+        }
+
         private void button_CheckVersion_Click(object sender, EventArgs e)
         {
             if (!Machine_info.is_Allowed_Devices)
@@ -34,7 +40,7 @@ namespace ChargeMaster3
             float version;
             try
             {
-                string response = webClientPro.DownloadString(new Uri(Settings.Default.UpgradeAddress + "?SN=" + Machine_info.machine_id + "&test=" + Settings.Default.UpdateTest));
+                string response = webClientPro.DownloadString(SystemWindow.FirmwareListAddress());
                 firmwares = JsonConvert.DeserializeObject<FirmwareRoot[]>(response);
                 version = firmwares.Length > 0 ? (float)Convert.ToDouble(firmwares[0].version, CultureInfo.InvariantCulture) : 0f;
             }
